@@ -1,0 +1,12 @@
+using System;
+
+namespace FieldCtrls
+{
+	/// <summary>
+	/// Raised by controls when the user edits a field.
+	/// </summary>
+	interface IEditField
+	{
+		event EventHandler<EditFieldEventArgs> EditField;
+	}
+}

@@ -323,7 +323,7 @@ namespace CommLib
         /// </summary>
         /// <param name="displayMode"></param>
         /// <returns></returns>
-        public UInt32 GetDisplayMode(out FieldCtrls.eDisplayMode displayMode)
+        public UInt32 GetDisplayMode(out ZenraTo.FieldCtrls.eDisplayMode displayMode)
         {
             Byte[] ucomBuffer, dataBuffer;
             UInt32 result;
@@ -332,7 +332,7 @@ namespace CommLib
             result = mReadI2CNoneMsg((Byte)DeviceAddress.FpgaFrg, UCOM_ADD_DISPLAY_MODE, UCOM_ADD_DISPLAY_MODE, ucomBuffer);
             // In Byte arithmetic, 1 + (b - 1) wraps back to b, so the enum value equals the raw
             // register byte, including 0.
-            displayMode = (FieldCtrls.eDisplayMode)((Byte)(1 + (Byte)(ucomBuffer[0] - 1)));
+            displayMode = (ZenraTo.FieldCtrls.eDisplayMode)((Byte)(1 + (Byte)(ucomBuffer[0] - 1)));
             return result;
         }
 
@@ -517,7 +517,7 @@ namespace CommLib
         /// </summary>
         /// <param name="displayMode"></param>
         /// <returns></returns>
-        public UInt32 SetDisplayMode(FieldCtrls.eDisplayMode displayMode)
+        public UInt32 SetDisplayMode(ZenraTo.FieldCtrls.eDisplayMode displayMode)
         {
             Byte[] valueBuffer = new Byte[1];
 

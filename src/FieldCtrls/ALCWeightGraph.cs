@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Field control that shows nine byte weights in a three-by-three grid, filled row by row.

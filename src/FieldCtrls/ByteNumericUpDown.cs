@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Byte用にカスタマイズしたNumericUpDown（16進数でも数値を編集可能）

@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Flags enum: values are single bits so a field can combine several functions, and NONE (zero)

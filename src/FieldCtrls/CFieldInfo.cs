@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 using ZenraTo.Properties;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// フィールド情報クラス

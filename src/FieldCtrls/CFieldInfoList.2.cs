@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     static partial class CFieldInfoList
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
 	static partial class CFieldInfoList
 	{

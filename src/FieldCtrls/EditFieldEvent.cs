@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Carries the field being edited and the new integer value to event handlers.

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Drawing;
 using System.ComponentModel;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// List view that lets a subitem be edited in place: a caller-supplied control is laid over the

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// SubItemイベントパラメータ

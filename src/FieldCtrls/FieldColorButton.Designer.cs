@@ -1,4 +1,4 @@
-namespace FieldCtrls {
+namespace ZenraTo.FieldCtrls {
     partial class FieldColorButton {
         /// <summary>
         /// Required designer variable.

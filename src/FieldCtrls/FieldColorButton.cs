@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using ZenraTo;
 
-namespace FieldCtrls {
+namespace ZenraTo.FieldCtrls {
     internal partial class FieldColorButton : Button, IFieldCtrl {
         //パラメータ
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Beltevio.Common;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Drop-down for one camera field; each entry shows its raw value in hex, and any entry that

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Read-only, disabled box that turns a raw camera value into display text chosen by InfoType.

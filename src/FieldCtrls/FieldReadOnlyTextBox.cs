@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Read-only, borderless, non-tabbing box that shows the name and address of the field set in

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     internal partial class FieldTrackBar : TrackBar, IFieldCtrl, IFieldUpdateDisplay, IEditField
     {

@@ -1,4 +1,4 @@
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
 	/// <summary>
 	/// Implemented by controls that refresh their texts when the language changes.

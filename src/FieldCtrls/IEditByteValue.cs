@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
 	/// <summary>
 	/// Raised by controls when the user edits a byte value.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
 	interface IFieldUpdateDisplay
 	{

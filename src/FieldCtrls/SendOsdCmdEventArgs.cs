@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     /// <summary>
     /// Carries a raw command buffer; DataLength, not Data.Length, tells how many bytes are used.

@@ -1,9 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Beltevio.GenApiDotNET;
 using Beltevio.Common;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
 	/// <summary>
 	/// Button that only carries the trigger type, status, a numeric value and an always-enabled

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
   /// <summary>
   /// ホワイトバランスGraphコントロール

@@ -1,4 +1,4 @@
-namespace FieldCtrls
+namespace ZenraTo.FieldCtrls
 {
     public enum eDisplayMode : byte
     {

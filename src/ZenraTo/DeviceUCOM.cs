@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using CommLib;
-using FieldCtrls;
+using ZenraTo.FieldCtrls;
 using Beltevio.Common;
 using System.Drawing;
 using System.Windows.Forms;

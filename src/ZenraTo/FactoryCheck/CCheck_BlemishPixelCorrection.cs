@@ -1,4 +1,3 @@
-using Beltevio.GenApiDotNETSource;
 using System.Windows.Forms;
 using Beltevio.Common;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using KCA050;
-using Model;
 
 namespace ZenraTo.FactoryCheck {
     class CCheck_HighBrightnessImage : CCheckBase {

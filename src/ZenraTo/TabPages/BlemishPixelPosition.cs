@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using FieldCtrls;
+using ZenraTo.FieldCtrls;
 
 
 namespace ZenraTo.TabPages

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FieldCtrls;
+using ZenraTo.FieldCtrls;
 
 namespace ZenraTo.TabPages
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using ZenraTo;
 using ZenraTo.FactoryCheck;
-using ZenraTo.Common;
-using ZenraTo.Command;
 using Beltevio.Common;
 
 

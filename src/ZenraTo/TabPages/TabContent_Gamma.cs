@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenraTo.Structure;
 using ZenraTo.FieldCtrls;
-using ZenraTo.Extensions;
-using ZenraTo.DataClasses;
 
 namespace ZenraTo.TabPages
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ZenraTo.FieldCtrls;
-using ZenraTo.UserCtrls;
 
 namespace ZenraTo.TabPages {
     /// <summary>

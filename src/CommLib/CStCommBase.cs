@@ -13,7 +13,7 @@ namespace CommLib
     /// Wraps one native serial handle to the camera; port, baud rate and debug mode load from the
     /// ini file on construction and are written back on Dispose.
     /// </summary>
-    class CStCommBase : IDisposable
+    class CStCommBase : CStCommCamera, IDisposable
     {
         #region Dll import
 
@@ -202,7 +202,7 @@ namespace CommLib
         //==============================================================================
         #region I2C Routine
         //==============================================================================
-        protected unsafe UInt32 mReadI2CNoneMsg(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset)
+        protected unsafe UInt32 mReadI2CNoneMsg(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset = 0)
         {
             UInt32 dwErrorCode = 0;
 
@@ -217,7 +217,7 @@ namespace CommLib
             return dwErrorCode;
         }
         //==============================================================================
-        public UInt32 ReadI2C(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset)
+        public UInt32 ReadI2C(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset = 0)
         {
             UInt32 dwErrorCode = 0;
 
@@ -232,7 +232,7 @@ namespace CommLib
             return dwErrorCode;
         }
         //==============================================================================
-        public unsafe UInt32 WriteI2C(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset)
+        public unsafe UInt32 WriteI2C(byte SlvAdd, UInt16 StartAdd, UInt16 EndAdd, byte[] pValue, UInt16 Offset = 0)
         {
             UInt32 dwErrorCode = 0;
 
@@ -253,7 +253,7 @@ namespace CommLib
         //==============================================================================
         #region reserved
 
-        protected unsafe UInt32 mReadI2CByte(byte SlvAdd, byte StartAdd, byte EndAdd, byte[] pValue, byte Offset)
+        protected unsafe UInt32 mReadI2CByte(byte SlvAdd, byte StartAdd, byte EndAdd, byte[] pValue, byte Offset = 0)
         {
             UInt32 dwErrorCode = 0;
             fixed (byte* pb = &pValue[Offset])

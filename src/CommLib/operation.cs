@@ -27,4 +27,25 @@ namespace CommLib
         SERIALX_DATA = 0xf3
 
     }
+
+    /// <summary>
+    /// Devices reached with the 16-bit (word) register address: the uCOM EEPROM (persistent
+    /// serial number, versions, blemish table), the live uCOM/FPGA registers, the live DSP
+    /// registers and the serial extension area. Values as in eSlaveAddress.
+    /// </summary>
+    public enum DeviceAddress : byte
+    {
+        DspClient = eSlaveAddress.EEP_uCOM,
+        FpgaFrg = eSlaveAddress.uCOM,
+        DspFrg = eSlaveAddress.DSP,
+        SerialExt = eSlaveAddress.SERIALX_DATA,
+    }
+
+    /// <summary>
+    /// Chips reached with the 8-bit (byte) register address.
+    /// </summary>
+    public enum DeviceIDChip : byte
+    {
+        EDIDRom = eSlaveAddress.EDID_DATA,
+    }
 }

@@ -28,15 +28,15 @@ namespace ZenraTo.FieldCtrls
         /// </summary>
         public static void CheckShutterField(eDisplayMode displayMode)
         {
-            CFieldInfoList.m_FieldInfo[(int)eField.Shutter].Enabled = (byte)displayMode <= (byte)eDisplayMode._1080P_100;
-            CFieldInfoList.m_FieldInfo[(int)eField.FpsShutter].Enabled = (byte)eDisplayMode._720P_59 <= (byte)displayMode;
+            CFieldInfoList.m_FieldInfo[(int)eField.DSP_006_0_10].Enabled = (byte)displayMode <= (byte)eDisplayMode._1080P_100;
+            CFieldInfoList.m_FieldInfo[(int)eField.DSP_007_0_10].Enabled = (byte)eDisplayMode._720P_59 <= (byte)displayMode;
         }
         public static void CheckDisplayModeField(eUserRight userRight)
         {
             // Exactly one display-mode field is enabled: the develop variant for DevelopUser, the
             // normal one for every other right.
-            CFieldInfoList.m_FieldInfo[(int)eField.ModeDisplay].Enabled = (eUserRight.DevelopUser != userRight);
-            CFieldInfoList.m_FieldInfo[(int)eField.ModeDisplay_DEVELOP].Enabled = (eUserRight.DevelopUser == userRight);
+            CFieldInfoList.m_FieldInfo[(int)eField.DSP_060_0_05].Enabled = (eUserRight.DevelopUser != userRight);
+            CFieldInfoList.m_FieldInfo[(int)eField.DSP_060_0_05_DEVELOP].Enabled = (eUserRight.DevelopUser == userRight);
         }
 	    public static void CheckFieldDisable(ushort firmVersion)
 	    {
@@ -44,7 +44,5 @@ namespace ZenraTo.FieldCtrls
 		    {
 		    }
 	    }
-
-        static CFieldInfo[] m_FieldInfo;
     }
 }

@@ -172,7 +172,7 @@ namespace ZenraTo.FieldCtrls
     /// </summary>
     /// <param name="field">判定対象のフィールド</param>
     /// <returns>属しているならTrue</returns>
-    public bool IsRelated(global::eField field)
+    public bool IsRelated(eField field)
     {
       bool bResult = false;
 
@@ -203,14 +203,14 @@ namespace ZenraTo.FieldCtrls
       return bResult;
     }
 
-    private global::eField m_FieldSub;
-    private global::eField m_FieldGainR;
-    private global::eField m_FieldGainB;
+    private eField m_FieldSub;
+    private eField m_FieldGainR;
+    private eField m_FieldGainB;
 
     /// <summary>
     /// フィールド(オリジナルゲインのフィールド)
     /// </summary>
-    public global::eField FieldSub
+    public eField FieldSub
     {
       get { return m_FieldSub; }
       set { m_FieldSub = value; }
@@ -219,7 +219,7 @@ namespace ZenraTo.FieldCtrls
     /// <summary>
     /// 現在のRゲイン
     /// </summary>
-    public global::eField FieldGainR
+    public eField FieldGainR
     {
       get { return m_FieldGainR; }
       set { m_FieldGainR = value; }
@@ -228,7 +228,7 @@ namespace ZenraTo.FieldCtrls
     /// <summary>
     /// 現在のBゲイン
     /// </summary>
-    public global::eField FieldGainB
+    public eField FieldGainB
     {
       get { return m_FieldGainB; }
       set { m_FieldGainB = value; }

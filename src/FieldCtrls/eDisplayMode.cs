@@ -19,6 +19,7 @@ namespace ZenraTo.FieldCtrls
         _1080P_120 = 11,
         _1080P_100 = 12,
         _720P_59 = 13,
+        BLACK = _720P_59,
         _720P_60 = 14,
         _720P_50 = 15,
         _VGA_59 = 16,

@@ -20,6 +20,8 @@ namespace ZenraTo.FactoryCheck
         /// communication errors.
         /// </summary>
         protected const UInt32 CHECK_ERROR_REVAL = 0xe0001001;
+        /// <summary>No error: the value every step returns on success.</summary>
+        protected const UInt32 CHECK_ERROR_NONE = 0;
 
         /* Display Mode は、メインが 2160P-60Hz で固定。毎回通信しない */
         protected const FieldCtrls.eDisplayMode mFactory_DisplayMode = FieldCtrls.eDisplayMode._2160P_60;

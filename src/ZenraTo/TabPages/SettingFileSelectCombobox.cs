@@ -75,7 +75,7 @@ namespace ZenraTo.TabPages
 
                 foreach(string file in files)
                 {
-                    strFileName = file.Substring(file.LastIndexOf('\\') + 1);
+                    strFileName = Path.GetFileName(file);
                     Items.Add(strFileName);
                 }
 

@@ -1,4 +1,4 @@
-namespace ZenraTo.TabPages
+namespace ZenraTo
 {
     #region Using Directives
     using System;

@@ -1,0 +1,10 @@
+namespace ZenraTo.FactoryCheck
+{
+    /// <summary>
+    /// 検査モード(工程/出荷)の切り替え
+    /// </summary>
+    interface ICheckMode
+    {
+        eCheckMode CheckMode { set; }
+    }
+}

@@ -20,7 +20,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
-#include <time.h>
+#include <sys/stat.h>
 #include <unistd.h>
 
 #include "camera.h"
@@ -49,7 +49,8 @@ static StComm *mHandle(void *hComm)
 static void mTrace(StComm *h, const char *fmt, ...)
 {
     if (!h->debugMode) return;
-    char path[1100];
+    char path[4200];
+    mkdir(cam_Folder(), 0777);
     snprintf(path, sizeof(path), "%s/StCommDSP.log", cam_Folder());
     FILE *fp = fopen(path, "a");
     if (fp == NULL) return;

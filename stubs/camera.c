@@ -535,7 +535,7 @@ static void mTick(void)
 /* ---- the USB serial port (FPGA data) --------------------------------- */
 
 #define FPGA_IMAGE_SIZE (4 * 1024 * 1024)
-#define FIRST_BYTE_TIMEOUT_MS 60000
+#define FIRST_BYTE_TIMEOUT_MS 10000
 #define NEXT_BYTE_TIMEOUT_MS  3000
 #define CHECK_SECONDS 1
 

@@ -74,6 +74,22 @@ namespace ZenraTo.FieldCtrls
         private bool m_bMoveNextCtrlByEnterKey;
 
         /// <summary>
+        /// 文字の配置。Mono draws no text in a right-aligned NumericUpDown, so there the box keeps
+        /// its left alignment.
+        /// </summary>
+        public new HorizontalAlignment TextAlign
+        {
+            get { return base.TextAlign; }
+            set
+            {
+                if (null == Type.GetType("Mono.Runtime"))
+                {
+                    base.TextAlign = value;
+                }
+            }
+        }
+
+        /// <summary>
         /// Initialize the Control.
         /// </summary>
         public FieldNumericUpDown()
@@ -208,8 +224,7 @@ namespace ZenraTo.FieldCtrls
         {
             if ((e.KeyCode == Keys.Return) && (e.Control == false) && m_bMoveNextCtrlByEnterKey)
             {
-                // The typed text becomes Value (and an edit) before the focus moves on.
-                ValidateEditText();
+                // Leaving the box turns the typed text into Value, which reports the edit.
                 this.Parent.SelectNextControl(this, !e.Shift, true, true, true);
                 e.Handled = true;
             }

@@ -139,11 +139,21 @@ namespace ZenraTo
         }
 
         /// <summary>
-        /// 全レジスタ読み出し
+        /// 全レジスタ読み出し, with the camera's firmware and register map versions that the
+        /// .i2c file's [INFO] records.
         /// </summary>
         public uint ReadAll(CStCommDSP stCommDSP)
         {
-            return ReadRange(stCommDSP, 0, Size - 1);
+            uint ret = ReadRange(stCommDSP, 0, Size - 1);
+            if (ret == 0)
+            {
+                ret = stCommDSP.GetFirmVersion(out m_FirmVersion);
+            }
+            if (ret == 0)
+            {
+                ret = stCommDSP.GetRegisterMapVersion(out m_RegisterMapVersion);
+            }
+            return ret;
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace ZenraTo
 
         #region メンバ変数
         /// <summary>カメラとの通信（タブページと共有）</summary>
-        internal CStCommDSP m_StCommDSP;
+        private CStCommDSP m_StCommDSP;
         /// <summary>DSP のレジスタ</summary>
         internal DeviceDSP m_DeviceDSP;
         /// <summary>uCOM のレジスタ</summary>
@@ -82,7 +82,7 @@ namespace ZenraTo
         /// <summary>書き込みでユーザープリセットが変わった</summary>
         private bool m_bUserPresetChanged = false;
         /// <summary>表示しているタブページ</summary>
-        internal List<TabContentBase> m_TabContents = new List<TabContentBase>();
+        private List<TabContentBase> m_TabContents = new List<TabContentBase>();
         #endregion
 
         public frmMain()
@@ -348,7 +348,7 @@ namespace ZenraTo
         /// レジスタと表示モードを読み出して表示する
         /// </summary>
         /// <returns>処理結果（失敗の内容は通信クラスが表示する）</returns>
-        internal uint mReadDevices()
+        private uint mReadDevices()
         {
             uint result = m_StCommDSP.OpenAndSetBaudRate();
             if (StCommErrCode.ST_ERR_SUCCESS == result)

@@ -99,7 +99,6 @@ namespace ZenraTo
             this.numericUpDownHue.Name = "numericUpDownHue";
             this.numericUpDownHue.Size = new System.Drawing.Size(70, 19);
             this.numericUpDownHue.TabIndex = 1;
-            this.numericUpDownHue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownHue.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
             // 
             // labelSaturation
@@ -117,7 +116,6 @@ namespace ZenraTo
             this.numericUpDownSaturation.Name = "numericUpDownSaturation";
             this.numericUpDownSaturation.Size = new System.Drawing.Size(70, 19);
             this.numericUpDownSaturation.TabIndex = 3;
-            this.numericUpDownSaturation.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownSaturation.Value = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDownSaturation.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
             // 

@@ -155,10 +155,17 @@ namespace ZenraTo.Tests
                         }
                     }
                 };
+                // The run creates the FactorySetting folder, which makes the next program start ask
+                // for the password: a folder that was not there before is removed again.
+                bool hadFactorySetting = Directory.Exists(CCheckBase.FactorySettingFilePath);
                 timer.Start();
                 typeof(TabContent_F_Check).GetMethod("btnStart_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(tab, new object[] { null, EventArgs.Empty });
                 timer.Stop();
+                if (!hadFactorySetting)
+                {
+                    Directory.Delete(CCheckBase.FactorySettingFilePath, true);
+                }
 
                 logFile = new CIniFile(LogFilePath(serial, mode));
                 return Find(tab, "textBoxCheckLog").Text;
@@ -170,8 +177,12 @@ namespace ZenraTo.Tests
             Assert.Contains((ok ? CheckResource.CheckMsg_Mark_OK : CheckResource.CheckMsg_Mark_NG) + name, logBox);
         }
 
+        /// <summary>
+        /// The adjustment run (supply connected) writes and corrects; the shipping check of the same
+        /// camera (no supply: the operator switches the power) then verifies what it wrote.
+        /// </summary>
         [Fact]
-        public void KoteiRun_WritesAndAdjusts_AllItemsOK()
+        public void KoteiRun_ThenShukkaRunVerifies()
         {
             Operator op = new Operator();
             CIniFile log;
@@ -190,32 +201,19 @@ namespace ZenraTo.Tests
             Assert.Equal("True", log.GetString("PowerCheck", "Auto", ""));
             Assert.True(File.Exists(Path.GetDirectoryName(log.FileName.Replace('\\', '/')) + "/" + op.Serial + ".i2c"));
             Assert.DoesNotContain(CheckResource.PowerCtrl_Title, op.Captions);
-        }
 
-        [Fact]
-        public void ShukkaRun_WithoutSupply_VerifiesOnly_OperatorSwitchesPower()
-        {
             Environment.SetEnvironmentVariable("TMI_API_ADDRESS", "none");
             try
             {
-                string serial;
-                using (CStCommDSP comm = new CStCommDSP())
-                {
-                    comm.OpenAndSetBaudRate();
-                    comm.GetSerialNumber(out serial);
-                    comm.Close();
-                }
-                Operator op = new Operator { Serial = serial };
-                CIniFile log;
-                string logBox = Run(eCheckMode.Shukka, op, true, out log);
+                Operator shukka = new Operator { Serial = op.Serial };
+                logBox = Run(eCheckMode.Shukka, shukka, true, out log);
 
                 Assert.Equal("OK", log.GetString("Total", "Result", ""));
                 AssertLine(logBox, true, CheckResource.DisplayName_SerialNumberCheck);
                 AssertLine(logBox, true, CheckResource.DisplayName_EEPROMVerify);
                 AssertLine(logBox, true, CheckResource.DisplayName_BlemishPixelCheck);
-                Assert.Equal("OK", log.GetString("EEPROMVerify", "Result", ""));
                 Assert.Equal("False", log.GetString("PowerCheck", "Auto", ""));
-                Assert.Contains(CheckResource.PowerCtrl_Title, op.Captions);
+                Assert.Contains(CheckResource.PowerCtrl_Title, shukka.Captions);
             }
             finally
             {

@@ -115,7 +115,10 @@ namespace ZenraTo.Tests
                         }
                         else
                         {
-                            answer(form);
+                            // Answered after this tick, so a message box the answer opens is
+                            // closed by a later tick.
+                            Form dialog = form;
+                            dialog.BeginInvoke((Action)(() => answer(dialog)));
                         }
                     }
                 };

@@ -55,20 +55,6 @@ namespace ZenraTo.FactoryCheck
             m_LineSize = lineSize;
             m_StartH = posH;
 
-            for (int i = 0; i < cButtons.GetLength(0); i++)
-            {
-                MoveLineButton button = new MoveLineButton();
-                button.Location = new System.Drawing.Point(cButtons[i, 0], cButtons[i, 1]);
-                button.StepH = cButtons[i, 2];
-                button.StepV = cButtons[i, 3];
-                button.Name = "moveLineButton" + (i + 1);
-                button.Text = cButtonTexts[i];
-                button.TabIndex = 14 + i;
-                button.UseVisualStyleBackColor = true;
-                button.Click += new EventHandler(moveLineButton_Click);
-                panel1.Controls.Add(button);
-            }
-
             Text = Properties.CheckResource.DisplayName_LightAxis;
             labelOperation.Text = Properties.CheckResource.LightAxisTiltOperation_Start;
             labelFinish.Text = Properties.CheckResource.LightAxisOperation_Finish;
@@ -122,6 +108,19 @@ namespace ZenraTo.FactoryCheck
             // 
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.labelDelta);
+            for (int i = 0; i < cButtons.GetLength(0); i++)
+            {
+                MoveLineButton button = new MoveLineButton();
+                button.Location = new System.Drawing.Point(cButtons[i, 0], cButtons[i, 1]);
+                button.Name = "moveLineButton" + (i + 1);
+                button.StepH = cButtons[i, 2];
+                button.StepV = cButtons[i, 3];
+                button.TabIndex = 14 + i;
+                button.Text = cButtonTexts[i];
+                button.UseVisualStyleBackColor = true;
+                button.Click += new System.EventHandler(this.moveLineButton_Click);
+                this.panel1.Controls.Add(button);
+            }
             this.panel1.Location = new System.Drawing.Point(90, 53);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(260, 250);

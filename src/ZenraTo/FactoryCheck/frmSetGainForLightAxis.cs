@@ -115,7 +115,6 @@ namespace ZenraTo.FactoryCheck
             this.numericUpDownGain.Name = "numericUpDownGain";
             this.numericUpDownGain.Size = new System.Drawing.Size(68, 19);
             this.numericUpDownGain.TabIndex = 1;
-            this.numericUpDownGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownGain.ValueChanged += new System.EventHandler(this.numericUpDownGain_ValueChanged);
             // 
             // checkBoxDialogDisabled

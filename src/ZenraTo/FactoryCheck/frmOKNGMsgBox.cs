@@ -36,7 +36,9 @@ namespace ZenraTo.FactoryCheck
 
             // メッセージの大きさに合わせて配置する
             int textLeft = cMargin + pictureBoxIcon.Width + cMargin;
-            Size textSize = labelMessage.PreferredSize;
+            // Measured with wrapping at the label's maximum width (Mono's PreferredSize does not wrap).
+            Size textSize = TextRenderer.MeasureText(text, labelMessage.Font, new Size(labelMessage.MaximumSize.Width, 0), TextFormatFlags.WordBreak);
+            labelMessage.Size = textSize;
             labelMessage.Location = new Point(textLeft, cMargin);
             int buttonTop = cMargin + Math.Max(pictureBoxIcon.Height, textSize.Height) + cMargin;
             int width = Math.Max(textLeft + textSize.Width + cMargin, cMargin + btnOK.Width + cMargin + btnNG.Width + cMargin);
@@ -82,7 +84,6 @@ namespace ZenraTo.FactoryCheck
             // 
             // labelMessage
             // 
-            this.labelMessage.AutoSize = true;
             this.labelMessage.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.labelMessage.Location = new System.Drawing.Point(56, 12);
             this.labelMessage.MaximumSize = new System.Drawing.Size(480, 0);

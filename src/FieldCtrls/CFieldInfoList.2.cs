@@ -23,8 +23,8 @@ namespace ZenraTo.FieldCtrls
 		    return m_FieldInfo.Count( fi => fi.TabPage == tabPage && fi.UserRight <= userRight );
 	    }
         /// <summary>
-        /// Relies on the eDisplayMode numbering: modes up to _1080P_100 (12) enable Shutter, and
-        /// modes from _720P_59 (13) enable FpsShutter. So exactly one of the two is on.
+        /// Relies on the eDisplayMode numbering: modes up to _1080P_100 (12) enable DSP_006_0_10, and
+        /// modes from _720P_59 (13) enable DSP_007_0_10. So exactly one of the two is on.
         /// </summary>
         public static void CheckShutterField(eDisplayMode displayMode)
         {

@@ -191,7 +191,7 @@ namespace ZenraTo
         }
 
         /// <summary>
-        /// タブページを初期化する（表示モードが変わった時も）
+        /// タブページを初期化する
         /// </summary>
         private void mInitializeTabs()
         {
@@ -390,8 +390,16 @@ namespace ZenraTo
             if (StCommErrCode.ST_ERR_SUCCESS == result && displayMode != m_DisplayMode)
             {
                 m_DisplayMode = displayMode;
-                // ShutterGain binds its exposure row and presets to the mode.
-                mInitializeTabs();
+                // ShutterGain binds its exposure row and presets to the mode; the other pages keep
+                // their state (OneShot's lock and selection among them).
+                foreach (TabContentBase content in m_TabContents)
+                {
+                    if (content is TabContent_ShutterGain)
+                    {
+                        content.InitializeTab();
+                    }
+                }
+                CFieldInfoList.CheckShutterField(m_DisplayMode);
                 mUpdateDisplay();
             }
             return result;
@@ -531,11 +539,6 @@ namespace ZenraTo
         {
             koteiToolStripMenuItem.Text = CheckResource.CheckModeKotei;
             shukkaToolStripMenuItem.Text = CheckResource.CheckModeShukka;
-        }
-
-        private void connectToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            mReadDevices();
         }
 
         private void portSettingToolStripMenuItem_Click(object sender, EventArgs e)

@@ -210,6 +210,7 @@ namespace ZenraTo.Tests
                 Assert.Equal(2, rows);
                 Assert.Equal(targetValue, ReadCamera((byte)eSlaveAddress.DSP, 0x001));
                 Assert.Equal(flipValue, ReadCamera((byte)eSlaveAddress.DSP, 0x061) & 0x01);
+                File.Delete(fileName);
             });
         }
 
@@ -229,6 +230,7 @@ namespace ZenraTo.Tests
                 });
                 Assert.False(compareShown);
                 Assert.Equal(new[] { Resources.IsNotDSPFile }, texts);
+                File.Delete(fileName);
             });
         }
 
@@ -263,6 +265,7 @@ namespace ZenraTo.Tests
                 Assert.Equal(new[] { Resources.FPGAUpdateSucceededMessage }, texts);
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine(CameraFolder, "fpga.bin")));
             });
+            File.Delete(fileName);
         }
 
         [Fact]
@@ -289,6 +292,7 @@ namespace ZenraTo.Tests
                 Assert.Equal(new[] { Resources.SelectedFileIsNotValid, Resources.SelectedFileIsNotValid }, texts);
                 Assert.Equal(flashTime, File.GetLastWriteTimeUtc(flash));
             });
+            Directory.Delete(folder, true);
         }
     }
 }

@@ -184,38 +184,33 @@ uint32_t StComm_SetTimeout(void *hComm, uint32_t ri, uint32_t rtc, uint32_t rtm,
     return STCOMM_ERR_SUCCESS;
 }
 
-uint32_t StComm_ReadI2cWord(void *hComm, uint8_t byteSlvAdd, uint16_t wStartAdd, uint16_t wEndAdd, uint8_t *pbyteData)
+/* One I2C transfer of the registers wStartAdd..wEndAdd, read or written. */
+static uint32_t mTransfer(void *hComm, const char *name, int write, uint8_t byteSlvAdd, uint16_t wStartAdd, uint16_t wEndAdd, uint8_t *pbyteData)
 {
     StComm *h = mHandle(hComm);
     if (h == NULL) return STCOMM_ERR_INVALID_HANDLE;
     if (pbyteData == NULL || wEndAdd < wStartAdd) return STCOMM_ERR_INVALID_PARAM;
     uint32_t ret = mLinkCheck(h);
-    if (ret == STCOMM_ERR_SUCCESS) ret = cam_Read(byteSlvAdd, wStartAdd, wEndAdd, pbyteData);
-    mTraceData(h, "ReadI2cWord", byteSlvAdd, wStartAdd, wEndAdd, pbyteData, ret);
+    if (ret == STCOMM_ERR_SUCCESS)
+        ret = write ? cam_Write(byteSlvAdd, wStartAdd, wEndAdd, pbyteData) : cam_Read(byteSlvAdd, wStartAdd, wEndAdd, pbyteData);
+    mTraceData(h, name, byteSlvAdd, wStartAdd, wEndAdd, pbyteData, ret);
     return mAnswer(h, ret, (size_t)(wEndAdd - wStartAdd) + 1);
+}
+
+uint32_t StComm_ReadI2cWord(void *hComm, uint8_t byteSlvAdd, uint16_t wStartAdd, uint16_t wEndAdd, uint8_t *pbyteData)
+{
+    return mTransfer(hComm, "ReadI2cWord", 0, byteSlvAdd, wStartAdd, wEndAdd, pbyteData);
 }
 
 uint32_t StComm_WriteI2cWord(void *hComm, uint8_t byteSlvAdd, uint16_t wStartAdd, uint16_t wEndAdd, uint8_t *pbyteData)
 {
-    StComm *h = mHandle(hComm);
-    if (h == NULL) return STCOMM_ERR_INVALID_HANDLE;
-    if (pbyteData == NULL || wEndAdd < wStartAdd) return STCOMM_ERR_INVALID_PARAM;
-    uint32_t ret = mLinkCheck(h);
-    if (ret == STCOMM_ERR_SUCCESS) ret = cam_Write(byteSlvAdd, wStartAdd, wEndAdd, pbyteData);
-    mTraceData(h, "WriteI2cWord", byteSlvAdd, wStartAdd, wEndAdd, pbyteData, ret);
-    return mAnswer(h, ret, (size_t)(wEndAdd - wStartAdd) + 1);
+    return mTransfer(hComm, "WriteI2cWord", 1, byteSlvAdd, wStartAdd, wEndAdd, pbyteData);
 }
 
 /* Byte-addressed read (the EDID ROM). */
 uint32_t StComm_ReadI2c(void *hComm, uint8_t byteSlvAdd, uint8_t byteStartAdd, uint8_t byteEndAdd, uint8_t *pbyteData)
 {
-    StComm *h = mHandle(hComm);
-    if (h == NULL) return STCOMM_ERR_INVALID_HANDLE;
-    if (pbyteData == NULL || byteEndAdd < byteStartAdd) return STCOMM_ERR_INVALID_PARAM;
-    uint32_t ret = mLinkCheck(h);
-    if (ret == STCOMM_ERR_SUCCESS) ret = cam_Read(byteSlvAdd, byteStartAdd, byteEndAdd, pbyteData);
-    mTraceData(h, "ReadI2c", byteSlvAdd, byteStartAdd, byteEndAdd, pbyteData, ret);
-    return mAnswer(h, ret, (size_t)(byteEndAdd - byteStartAdd) + 1);
+    return mTransfer(hComm, "ReadI2c", 0, byteSlvAdd, byteStartAdd, byteEndAdd, pbyteData);
 }
 
 /* OSD command bytes (TabContent_OsdCmd sends 2 to 32). */

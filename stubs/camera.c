@@ -1,5 +1,5 @@
 /*
- * camera.c - stand-in for the camera (STC-HD853HDMI) and its USB serial
+ * camera.c - stand-in for the camera and its USB serial
  * port, behind the stand-in bridge library libStCommDSP.so (StCommDSP.c).
  *
  * Register memory: one byte array per slave address (eSlaveAddress in

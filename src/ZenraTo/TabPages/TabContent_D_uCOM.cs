@@ -189,6 +189,7 @@ namespace ZenraTo.TabPages
         /// boxes edit.
         /// </summary>
         private FieldCtrls.PseudoSampleTextPictureBox pseudoSampleTextPictureBox1;
+        private BlemishPixelPosition blemishPixelPosition1;
 
         /// <summary>
         /// InitializeComponent must run before any Field-bound control is touched, since all fields
@@ -365,6 +366,7 @@ namespace ZenraTo.TabPages
             this.fieldReadOnlyTextBox40 = new FieldCtrls.FieldReadOnlyTextBox();
             this.fieldReadOnlyTextBox39 = new FieldCtrls.FieldReadOnlyTextBox();
             this.fieldReadOnlyTextBox38 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.blemishPixelPosition1 = new ZenraTo.TabPages.BlemishPixelPosition();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown25)).BeginInit();
@@ -2347,9 +2349,19 @@ namespace ZenraTo.TabPages
             this.fieldReadOnlyTextBox38.TabStop = false;
             this.fieldReadOnlyTextBox38.Text = "Picture mode selection [170H]";
             // 
+            // blemishPixelPosition1
+            // 
+            this.blemishPixelPosition1.AutoSize = true;
+            this.blemishPixelPosition1.Field = FieldCtrls.eField.UCM_600_0_12;
+            this.blemishPixelPosition1.Location = new System.Drawing.Point(13, 1435);
+            this.blemishPixelPosition1.Name = "blemishPixelPosition1";
+            this.blemishPixelPosition1.Size = new System.Drawing.Size(748, 581);
+            this.blemishPixelPosition1.TabIndex = 123;
+            // 
             // TabContent_D_uCOM
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.Controls.Add(this.blemishPixelPosition1);
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox5);
@@ -2358,7 +2370,7 @@ namespace ZenraTo.TabPages
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox1);
             this.Name = "TabContent_D_uCOM";
-            this.Size = new System.Drawing.Size(800, 1437);
+            this.Size = new System.Drawing.Size(800, 2022);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown32)).EndInit();

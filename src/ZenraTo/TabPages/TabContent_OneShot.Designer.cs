@@ -17,6 +17,11 @@ namespace ZenraTo.TabPages
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // Lock, targets and setting name for the next start (mReadIni).
+                mWriteIni();
+            }
             base.Dispose(disposing);
         }
 

@@ -12,8 +12,8 @@ using ZenraTo.FieldCtrls;
 namespace ZenraTo.Tests
 {
     /// <summary>
-    /// The device images (BaseDevice, DeviceDSP) and the link (CStCommDSP, CIniFile) against the
-    /// stand-ins in stubs/.
+    /// The device images (BaseDevice, DeviceDSP) and the link (CStCommDSP) against the stand-ins in
+    /// stubs/.
     /// </summary>
     public class DeviceTests
     {
@@ -146,20 +146,6 @@ namespace ZenraTo.Tests
             CIniFile file = new CIniFile(fileName);
             Assert.Equal(0x92u, file.GetInt("INFO", "I2CADDRESS", 0));
             Assert.Equal((uint)saved[0x1A], file.GetInt("DATA", "001A", 0));
-        }
-
-        [Fact]
-        public void IniFile_ReadsBackStringAndInt_AndGivesTheDefaultForAMissingKey()
-        {
-            // The program's paths use '\'.
-            CIniFile ini = new CIniFile(TempDir() + "\\sub\\ZenraTo.ini");
-            Assert.NotEqual(0u, ini.SetString("COMPort", "Port", "COM7"));
-            Assert.NotEqual(0u, ini.SetInt("COMPort", "BPS", 19200));
-
-            Assert.Equal("COM7", ini.GetString("COMPort", "Port", "COM1"));
-            Assert.Equal(19200u, ini.GetInt("COMPort", "BPS", 38400));
-            Assert.Equal(1u, ini.GetInt("COMPort", "DebugMode", 1));
-            Assert.Equal("COM1", ini.GetString("OneShot", "Port", "COM1"));
         }
 
         [Fact]

@@ -9,12 +9,14 @@ using CommLib;
 using Xunit;
 using ZenraTo.FieldCtrls;
 using ZenraTo.Properties;
+using ZenraTo.TabPages;
 
 namespace ZenraTo.Tests
 {
     /// <summary>
     /// The main window's jobs against the camera stand-in: tab edits, the read-only Update, OSD
-    /// commands, comparing a settings file and the FPGA update.
+    /// commands, trigger buttons, user preset, language, port settings, comparing a settings file,
+    /// the FPGA update and the OneShot tab's saved state.
     /// </summary>
     [Collection("Camera")]
     public class MainWindowTests
@@ -86,6 +88,41 @@ namespace ZenraTo.Tests
                 Assert.Equal(0u, comm.ReadI2C(slave, address, address, data));
             }
             return data[0];
+        }
+
+        /// <summary>The camera's DSP registers as the main window reads them.</summary>
+        private static DeviceDSP ReadCameraDSP()
+        {
+            DeviceDSP dsp = new DeviceDSP((byte)eSlaveAddress.DSP, 0x160, "DSP");
+            using (CStCommDSP comm = new CStCommDSP())
+            {
+                Assert.Equal(0u, comm.OpenAndSetBaudRate());
+                Assert.Equal(0u, dsp.ReadAll(comm));
+            }
+            return dsp;
+        }
+
+        private static void WriteCamera(byte slave, ushort address, byte value)
+        {
+            using (CStCommDSP comm = new CStCommDSP())
+            {
+                Assert.Equal(0u, comm.OpenAndSetBaudRate());
+                Assert.Equal(0u, comm.WriteI2C(slave, address, address, new[] { value }));
+            }
+        }
+
+        /// <summary>Chooses item as the user does: selected, then committed.</summary>
+        private static void Choose(ComboBox combo, object item)
+        {
+            combo.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        private static ToolStripMenuItem MenuItem(frmMain frm, string name)
+        {
+            return frm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Concat(frm.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())).First(i => i.Name == name);
         }
 
         /// <summary>
@@ -187,6 +224,194 @@ namespace ZenraTo.Tests
         }
 
         [Fact]
+        public void BlemishPointEdit_OnDuCom_IsWrittenToTheCamera()
+        {
+            WithMain(eUserRight.DevelopUser, frm =>
+            {
+                // Blemish pixel 000, vertical (602H-603H), in the BlemishPixelPosition control.
+                FieldNumericUpDown box = Find<FieldNumericUpDown>(frm, b => b.Field == eField.UCM_602_0_12);
+                int old = (int)box.Value;
+                int value = (old == 100) ? 101 : 100;
+                box.Value = value;
+                Assert.Equal(value, ReadCamera((byte)eSlaveAddress.uCOM, 0x602) | (ReadCamera((byte)eSlaveAddress.uCOM, 0x603) & 0x0F) << 8);
+                box.Value = old;
+            });
+        }
+
+        [Fact]
+        public void TriggerButtons_ExposurePreset_AndHueHelper_WriteTheirRegisters()
+        {
+            WithMain(eUserRight.NormalUser, frm =>
+            {
+                // 1/100 s, in the exposure register ShutterGain binds for the display mode.
+                FieldNumericUpDown exposure = (FieldNumericUpDown)frm.Controls.Find("fieldNumericUpDown_ExposureTime", true)[0];
+                exposure.Value = 1;
+                TriggerButton preset = Find<TriggerButton>(frm, b => b.TriggerType == eTriggerType.ExposureTime && b.DblValue == 0.01);
+                ShowTab(preset);
+                preset.PerformClick();
+                Assert.Equal(DeviceDSP.GetExposureValue(frmMain.DisplayMode, 0.01), ReadCameraDSP().GetFieldValue(exposure.FieldInfo));
+
+                TriggerButton hue = Find<TriggerButton>(frm, b => b.TriggerType == eTriggerType.RGBCorrectionMatrixHelper);
+                ShowTab(hue);
+                int[] matrix = new int[9];
+                Answer(() => hue.PerformClick(), form =>
+                {
+                    NumericUpDown hueBox = (NumericUpDown)form.Controls.Find("numericUpDownHue", true)[0];
+                    hueBox.Value = 30;
+                    DeviceDSP camera = ReadCameraDSP();
+                    for (int i = 0; i < matrix.Length; i++)
+                    {
+                        matrix[i] = camera.GetFieldValue(CFieldInfoList.GetFieldInfoByIndex((int)eField.DSP_128_0_10 + i));
+                    }
+                    // Back to the unit matrix.
+                    hueBox.Value = 0;
+                    form.Close();
+                });
+                // RR RG RB GR GG GB BR BG BB at 30 degrees and saturation 100.
+                Assert.Equal(new[] { 101, -20, 47, 24, 127, -23, -52, 58, 122 }, matrix);
+            });
+        }
+
+        [Fact]
+        public void UserPresetChange_ShowsTheMessage_AndReadsTheDspRegistersOfThatPreset()
+        {
+            WithMain(eUserRight.NormalUser, frm =>
+            {
+                FieldComboBox preset = Find<FieldComboBox>(frm, b => b.Field == eField.UCM_000_0_03);
+                FieldTrackBar target = Find<FieldTrackBar>(frm, b => b.Field == eField.DSP_001_0_08);
+                object old = preset.SelectedItem;
+                FieldComboBox.CFieldComboBoxItem other = preset.Items.Cast<FieldComboBox.CFieldComboBoxItem>().First(i => i != old);
+                // The other preset holds its own ALC target level (001H).
+                byte presetSlave = (byte)((byte)eSlaveAddress.EEP_Preset0 + other.Value);
+                byte saved = ReadCamera(presetSlave, 0x001);
+                byte value = (byte)((target.Value == 100) ? 101 : 100);
+                WriteCamera(presetSlave, 0x001, value);
+                try
+                {
+                    List<string> texts = Answer(() => Choose(preset, other), form => { });
+                    Assert.Equal(new[] { Resources.UserPresetChangedMsg }, texts);
+                    Assert.Equal(value, target.Value);
+                    Answer(() => Choose(preset, old), form => { });
+                }
+                finally
+                {
+                    WriteCamera(presetSlave, 0x001, saved);
+                }
+            });
+        }
+
+        [Fact]
+        public void LanguageChoice_SetsTheCulture_FillsTextsAndChoicesAgain_AndSelectsTheValues()
+        {
+            WithMain(eUserRight.NormalUser, frm =>
+            {
+                FieldComboBox combo = Find<FieldComboBox>(frm, b => b.Field == eField.DSP_000_0_01);
+                FieldReadOnlyTextBox label = Find<FieldReadOnlyTextBox>(frm, b => b.Field == eField.DSP_001_0_08);
+                string selected = combo.SelectedItem.ToString();
+                string text = label.Text;
+                combo.Items.Clear();
+                label.Text = "";
+
+                ToolStripItem language = MenuItem(frm, "languageToolStripMenuItem").DropDownItems[0];
+                language.PerformClick();
+
+                Assert.Equal(language.Tag, frmMain.AppCulture);
+                Assert.Equal(text, label.Text);
+                Assert.Equal(selected, combo.SelectedItem.ToString());
+            });
+        }
+
+        [Fact]
+        public void PortSettings_OKIsUsedByTheNextConnectAndSavedOnClose_CancelChangesNothing()
+        {
+            // The camera hangs on COM2 and talks at 19200; the trace of debug mode shows the connect.
+            string trace = Path.Combine(CameraFolder, "StCommDSP.log");
+            File.Delete(trace);
+            try
+            {
+                WithMain(eUserRight.NormalUser, frm =>
+                {
+                    WriteCamera((byte)eSlaveAddress.uCOM, 0x00F, 1);
+                    Environment.SetEnvironmentVariable("STCOMMDSP_PORT", "COM2");
+                    ToolStripItem portSettings = MenuItem(frm, "portSettingToolStripMenuItem");
+                    List<string> texts = Answer(() => portSettings.PerformClick(), form =>
+                    {
+                        form.Controls.Find("cmbPortName", true)[0].Text = "COM2";
+                        ((ComboBox)form.Controls.Find("cmbBaudRate", true)[0]).SelectedItem = 19200u;
+                        ((CheckBox)form.Controls.Find("chkDebugMode", true)[0]).Checked = true;
+                        ((Button)form.AcceptButton).PerformClick();
+                    });
+                    Assert.Empty(texts);
+                    Assert.StartsWith("Open COM2, debug mode 1\nSetBaudRate 19200\n", File.ReadAllText(trace));
+
+                    Answer(() => portSettings.PerformClick(), form =>
+                    {
+                        form.Controls.Find("cmbPortName", true)[0].Text = "COM3";
+                        ((Button)form.CancelButton).PerformClick();
+                    });
+                });
+                CIniFile ini = new CIniFile();
+                Assert.Equal("COM2", ini.GetString("COMPort", "Port", ""));
+                Assert.Equal(19200u, ini.GetInt("COMPort", "BPS", 0));
+                Assert.Equal(1u, ini.GetInt("COMPort", "DebugMode", 0));
+            }
+            finally
+            {
+                // The camera back to 38400 on COM1 (the connect finds its rate).
+                Environment.SetEnvironmentVariable("STCOMMDSP_PORT", "COM2");
+                CIniFile ini = new CIniFile();
+                ini.SetString("COMPort", "Port", "COM2");
+                WriteCamera((byte)eSlaveAddress.uCOM, 0x00F, 2);
+                Environment.SetEnvironmentVariable("STCOMMDSP_PORT", null);
+                ini.SetString("COMPort", "Port", "COM1");
+                ini.SetInt("COMPort", "BPS", 38400);
+                ini.SetInt("COMPort", "DebugMode", 0);
+                File.Delete(trace);
+            }
+        }
+
+        [Fact]
+        public void OneShotState_SurvivesClosingTheMainWindow()
+        {
+            string[] names = { "StateA" + Guid.NewGuid().ToString("N").Substring(0, 8), "StateB" + Guid.NewGuid().ToString("N").Substring(0, 8) };
+            foreach (string name in names)
+            {
+                Directory.CreateDirectory(frmMain.OneShotSettingFilePath + "\\" + name);
+            }
+            byte lockStatus = 0;
+            ushort checkStatus = 0;
+            try
+            {
+                WithMain(eUserRight.NormalUser, frm =>
+                {
+                    TabContent_OneShot tab = Find<TabContent_OneShot>(frm, t => true);
+                    lockStatus = tab.LockStatus;
+                    checkStatus = tab.CheckStatus;
+                    // Write EEPROM and UCOM locked, Delete unlocked; User Preset0 unticked.
+                    tab.LockStatus = 0x22;
+                    tab.CheckStatus = 0x1FE;
+                    Choose(Find<SettingFileSelectComboBox>(tab, c => true), names[1]);
+                });
+                WithMain(eUserRight.NormalUser, frm =>
+                {
+                    TabContent_OneShot tab = Find<TabContent_OneShot>(frm, t => true);
+                    Assert.Equal(0x22, tab.LockStatus);
+                    Assert.Equal(0x1FE, tab.CheckStatus);
+                    Assert.Equal(names[1], Find<SettingFileSelectComboBox>(tab, c => true).SettingName);
+                    tab.LockStatus = lockStatus;
+                    tab.CheckStatus = checkStatus;
+                });
+            }
+            finally
+            {
+                foreach (string name in names)
+                {
+                    Directory.Delete(frmMain.OneShotSettingFilePath + "\\" + name, true);
+                }
+            }
+        }
+
+        [Fact]
         public void CompareFile_ListsTheTwoChangedFields_AndOKWritesThem()
         {
             WithMain(eUserRight.NormalUser, frm =>
@@ -240,9 +465,7 @@ namespace ZenraTo.Tests
         /// </summary>
         private static List<string> RunFPGAUpdate(frmMain frm, Action<frmFPGADataUpdate> start)
         {
-            ToolStripItem item = frm.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "fpgaUpdateToolStripMenuItem");
-            return Answer(() => item.PerformClick(), form => start((frmFPGADataUpdate)form));
+            return Answer(() => MenuItem(frm, "fpgaUpdateToolStripMenuItem").PerformClick(), form => start((frmFPGADataUpdate)form));
         }
 
         private static void StartFPGAUpdate(frmFPGADataUpdate form, string fileName)

@@ -13,16 +13,17 @@ using ZenraTo.TabPages;
 namespace ZenraTo.Tests
 {
     /// <summary>
-    /// The OneShot tab against the camera stand-in: EEPROM backup, verify and restore; the lock.
+    /// The OneShot tab against the camera stand-in: EEPROM backup, verify and restore; the lock;
+    /// deleting a setting.
     /// </summary>
     public class OneShotTests
     {
         /// <summary>
         /// Runs action while a timer answers the dialogs it opens: the setting name dialog gets
-        /// settingName and OK, the lock dialog gets lockedBoxes ticked and OK, a message box is
-        /// closed. Returns the texts of the message boxes.
+        /// settingName and OK, the lock dialog gets lockedBoxes ticked and OK, a message box gets
+        /// the button of reply (None: it is closed). Returns the texts of the message boxes.
         /// </summary>
-        private static List<string> Answer(Action action, string settingName = null, params string[] lockedBoxes)
+        private static List<string> Answer(Action action, string settingName = null, DialogResult reply = DialogResult.None, params string[] lockedBoxes)
         {
             FieldInfo textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -54,7 +55,14 @@ namespace ZenraTo.Tests
                         else if (form.GetType() == textField.DeclaringType)
                         {
                             texts.Add((string)textField.GetValue(form));
-                            form.Close();
+                            if (reply == DialogResult.None)
+                            {
+                                form.Close();
+                            }
+                            else
+                            {
+                                form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == reply.ToString()).PerformClick();
+                            }
                         }
                     }
                 };
@@ -79,6 +87,8 @@ namespace ZenraTo.Tests
             tab.Dock = DockStyle.Fill;
             form.Controls.Add(tab);
             tab.InitializeTab();
+            // Nothing locked, whatever an earlier run saved.
+            tab.LockStatus = 0;
             form.Show();
             return tab;
         }
@@ -138,14 +148,37 @@ namespace ZenraTo.Tests
             using (Form form = new Form())
             {
                 TabContent_OneShot tab = CreateTab(form, null);
-                tab.LockStatus = 0;
 
-                Answer(() => tab.Lock(), null, "checkBoxRead", "checkBoxUCOM");
+                Answer(() => tab.Lock(), null, DialogResult.None, "checkBoxRead", "checkBoxUCOM");
 
                 Assert.Equal(0x21, tab.LockStatus);
                 Assert.False(Find<Button>(tab, "btnRead").Enabled);
                 Assert.False(Find<CheckBox>(tab, "checkBox_UCOM").Enabled);
                 Assert.True(Find<CheckBox>(tab, "checkBox_Preset0").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Delete_YesRemovesTheSettingFolderAndItsEntry_NoKeepsBoth()
+        {
+            string settingName = "Delete" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string folder = frmMain.OneShotSettingFilePath + "\\" + settingName;
+            Directory.CreateDirectory(folder);
+            // The setting chosen last time, as the tab reads it at start.
+            new CIniFile().SetString("OneShot", "SettingName", settingName);
+            using (Form form = new Form())
+            {
+                TabContent_OneShot tab = CreateTab(form, null);
+                SettingFileSelectComboBox combo = Find<SettingFileSelectComboBox>(tab, "comboBoxSetting");
+                Assert.Equal(settingName, combo.SettingName);
+
+                Answer(() => Find<Button>(tab, "btnDelete").PerformClick(), null, DialogResult.No);
+                Assert.True(Directory.Exists(folder));
+                Assert.Contains(settingName, combo.Items.Cast<string>());
+
+                Answer(() => Find<Button>(tab, "btnDelete").PerformClick(), null, DialogResult.Yes);
+                Assert.False(Directory.Exists(folder));
+                Assert.DoesNotContain(settingName, combo.Items.Cast<string>());
             }
         }
     }

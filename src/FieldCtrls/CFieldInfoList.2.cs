@@ -16,11 +16,11 @@ namespace ZenraTo.FieldCtrls
         }
 	    /// <summary>
 	    /// Counts every field on the tab whose required right is at or below the user's, because
-	    /// rights compare by their enum order. Enabled is not checked.
+	    /// rights compare by their enum order. Disabled fields are not counted.
 	    /// </summary>
 	    public static int GetEnabledFieldCountOnTabPage(eTabPage tabPage, eUserRight userRight)
 	    {
-		    return m_FieldInfo.Count( fi => fi.TabPage == tabPage && fi.UserRight <= userRight );
+		    return m_FieldInfo.Count( fi => fi.Enabled && fi.TabPage == tabPage && fi.UserRight <= userRight );
 	    }
         /// <summary>
         /// Relies on the eDisplayMode numbering: modes up to _1080P_100 (12) enable DSP_006_0_10, and

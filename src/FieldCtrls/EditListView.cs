@@ -258,7 +258,7 @@ namespace ZenraTo.FieldCtrls
                 //  値をセット
                 if (lvItem.SubItems[subItem].Text.Contains("0x"))
                 {
-                    numUpDown.Value = Convert.ToInt32(lvItem.SubItems[subItem].Text, 16);
+                    numUpDown.Value = Convert.ToUInt32(lvItem.SubItems[subItem].Text, 16);
                 }
                 else
                 {
@@ -405,11 +405,11 @@ namespace ZenraTo.FieldCtrls
                 _editLvItem.SubItems[_editSubItem].Text = _editControl.Text;
             }
             // The event is raised after the cell text is written, so handlers see the new text.
-            SubItemEndEditingEventArgs ee = new SubItemEndEditingEventArgs(_editLvItem, _editSubItem, _editLvItem.SubItems[_editSubItem].Text);
-            OnSubItemEndEditing(ee);
-
             _editControl.Leave -= new EventHandler(_editControl_Leave);
             _editControl.KeyPress -= new KeyPressEventHandler(_editControl_KeyPress);
+
+            SubItemEndEditingEventArgs ee = new SubItemEndEditingEventArgs(_editLvItem, _editSubItem, _editLvItem.SubItems[_editSubItem].Text);
+            OnSubItemEndEditing(ee);
 
             // Fields are cleared last, so the editor stays set up while the event handlers run.
             _editControl.Visible = false;

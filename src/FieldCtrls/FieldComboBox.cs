@@ -229,7 +229,7 @@ namespace ZenraTo.FieldCtrls
                 SelectedIndex = mGetIndexFromValue(m_EepromValue);
                 if (!m_bNowDrawing)
                 {
-                    if (EditField != null)
+                    if (EditField != null && SelectedItem != null)
                     {
                         var item = SelectedItem as CFieldComboBoxItem;
                         EditField(this, new EditFieldEventArgs(FieldInfo, item.Value));

@@ -90,6 +90,8 @@ namespace ZenraTo.FieldCtrls
                 }
             }
 
+            if (this.Width <= 0 || this.Height <= 0) return;
+
             if (m_Bitmap == null) m_Bitmap = new Bitmap(this.Width, this.Height);
 
             using (Graphics grfx = Graphics.FromImage(m_Bitmap))

@@ -60,6 +60,7 @@ namespace ZenraTo.FieldCtrls
             toolStripMenuItemCopy.Size = new Size(105, 22);
             toolStripMenuItemCopy.Text = "Copy";
             contextMenuStrip.ResumeLayout(false);
+            ContextMenuStrip = contextMenuStrip;
         }
     }
 }

@@ -23,12 +23,12 @@ namespace ZenraTo.FieldCtrls
 		    return m_FieldInfo.Count( fi => fi.Enabled && fi.TabPage == tabPage && fi.UserRight <= userRight );
 	    }
         /// <summary>
-        /// Relies on the eDisplayMode numbering: modes up to _1080P_100 (12) enable DSP_006_0_10, and
+        /// Relies on the eDisplayMode numbering: modes up to _1080P_100 (12) enable DSP_004_0_10, and
         /// modes from _720P_59 (13) enable DSP_007_0_10. So exactly one of the two is on.
         /// </summary>
         public static void CheckShutterField(eDisplayMode displayMode)
         {
-            CFieldInfoList.m_FieldInfo[(int)eField.DSP_006_0_10].Enabled = (byte)displayMode <= (byte)eDisplayMode._1080P_100;
+            CFieldInfoList.m_FieldInfo[(int)eField.DSP_004_0_10].Enabled = (byte)displayMode <= (byte)eDisplayMode._1080P_100;
             CFieldInfoList.m_FieldInfo[(int)eField.DSP_007_0_10].Enabled = (byte)eDisplayMode._720P_59 <= (byte)displayMode;
         }
         public static void CheckDisplayModeField(eUserRight userRight)

@@ -475,7 +475,7 @@ namespace ZenraTo
 
                 case eTriggerType.ExposureTime:
                     // The exposure register of the display mode, as TabContent_ShutterGain binds it.
-                    eField field = (eDisplayMode.BLACK <= m_DisplayMode) ? eField.DSP_007_0_10 : eField.DSP_006_0_10;
+                    eField field = (eDisplayMode.BLACK <= m_DisplayMode) ? eField.DSP_007_0_10 : eField.DSP_004_0_10;
                     CFieldInfo info = CFieldInfoList.GetFieldInfoByIndex((int)field);
                     m_DeviceDSP.SetFieldValue(info, DeviceDSP.GetExposureValue(m_DisplayMode, trigger.DblValue));
                     mFlush(m_DeviceDSP);

@@ -26,7 +26,7 @@ namespace ZenraTo.TabPages
     private System.Windows.Forms.GroupBox groupBox3;
     /// <summary>
     /// The field on this row is rebound at run time by mSetFieldInfo, so the value set in the
-    /// designer code is not the one used.
+    /// designer code may not be the one used.
     /// </summary>
     private FieldCtrls.FieldTrackBar fieldTrackBar_ExposureTime;
     private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
@@ -1896,10 +1896,10 @@ namespace ZenraTo.TabPages
     //================================================================
     private void mSetFieldInfo() {
       // The four exposure-row controls must always share one field. Each run first resets them to
-      // DSP_006_0_10, so a mode change that leaves the BLACK range goes back to that register.
-      // Without the reset, a later run would keep DSP_007_0_10 from an earlier mode. This also
-      // replaces the DSP_004_0_10 binding set in the designer code.
-      fieldInfoTextBox_ExposureTime.Field = fieldNumericUpDown_ExposureTime.Field = fieldTrackBar_ExposureTime.Field = fieldReadOnlyTextBox_ExposureTime.Field = FieldCtrls.eField.DSP_006_0_10;
+      // DSP_004_0_10, so a mode change that leaves the BLACK range goes back to that register.
+      // Without the reset, a later run would keep DSP_007_0_10 from an earlier mode. This matches
+      // the DSP_004_0_10 binding set in the designer code.
+      fieldInfoTextBox_ExposureTime.Field = fieldNumericUpDown_ExposureTime.Field = fieldTrackBar_ExposureTime.Field = fieldReadOnlyTextBox_ExposureTime.Field = FieldCtrls.eField.DSP_004_0_10;
       // This compares enum positions. Every eDisplayMode ordered at or after BLACK switches the
       // row to DSP_007_0_10, so reordering the enum changes which register the row edits.
       if (FieldCtrls.eDisplayMode.BLACK <= frmMain.DisplayMode) {

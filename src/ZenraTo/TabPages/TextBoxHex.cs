@@ -59,6 +59,12 @@ namespace ZenraTo
                     // One malformed entry makes the whole result count as empty.
                     length = 0;
                     break;
+                }catch(OverflowException){
+                    length = 0;
+                    break;
+                }catch(ArgumentException){
+                    length = 0;
+                    break;
                 }
             }
             

@@ -196,18 +196,18 @@ namespace ZenraTo
 				return;
 			}
 
-			// Polls on the UI thread every 500 ms. FpgaErasing moves on, any status from 0xFC
-			// upward (SerialXError through FpgaUpdateFailed) aborts, and every other status keeps
-			// waiting.
+			// Polls on the UI thread every 500 ms. FpgaErasing moves on, a failed read or any status
+			// from 0xFC upward (SerialXError through FpgaUpdateFailed) aborts, and every other status
+			// keeps waiting.
 			for(;;)
 			{
 				byte cmdStatus;
-				m_StCommDSP.GetAdjustStatus(out cmdStatus);
-				if (cmdStatus == (byte)eCmdStatus.FpgaErasing)		// 消去処理中 && FPGA更新処理経過待機へ
+				ret = m_StCommDSP.GetAdjustStatus(out cmdStatus);
+				if (ret == (uint)eCommError.NoError && cmdStatus == (byte)eCmdStatus.FpgaErasing)		// 消去処理中 && FPGA更新処理経過待機へ
 				{
 					break;
 				}
-				else if (cmdStatus >= (byte)eCmdStatus.SerialXError)			// Serial X Error
+				else if (ret != (uint)eCommError.NoError || cmdStatus >= (byte)eCmdStatus.SerialXError)			// Serial X Error
 				{
 					// Error
 					System.Windows.Forms.MessageBox.Show(Properties.Resources.FPGAUpdateStartProcFailed,

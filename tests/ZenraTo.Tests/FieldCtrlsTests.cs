@@ -13,6 +13,11 @@ namespace ZenraTo.Tests
             public void Key(Keys keys) { OnKeyDown(new KeyEventArgs(keys)); }
         }
 
+        private class ChoiceBox : FieldComboBox
+        {
+            public void Key(Keys keys) { OnKeyDown(new KeyEventArgs(keys)); }
+        }
+
         [Fact]
         public void NumberBoxTakesTheTableRangeAndReportsOnlyUserEdits()
         {
@@ -44,6 +49,21 @@ namespace ZenraTo.Tests
 
             Assert.Equal(91m, box.Value);
             Assert.Equal(91, Assert.Single(edits).Value);
+        }
+
+        [Fact]
+        public void ChoiceListShiftEscapeToAnUnlistedStoredValueReportsNoEdit()
+        {
+            var box = new ChoiceBox { Field = eField.DSP_060_0_05 };
+            box.UpdateLanguage();
+            var edits = new List<EditFieldEventArgs>();
+            box.EditField += (s, e) => edits.Add(e);
+            box.SetDispValue(2, 20, true);
+
+            box.Key(Keys.Escape | Keys.Shift);
+
+            Assert.Equal(-1, box.SelectedIndex);
+            Assert.Empty(edits);
         }
 
         [Fact]

@@ -220,6 +220,11 @@ namespace ZenraTo.Tests
                 string[] lines = File.ReadAllLines(osdFile);
                 Assert.Equal(count + 1, lines.Length);
                 Assert.StartsWith("08 ", lines.Last());
+
+                // A trailing comma leaves an empty entry: the list is refused and nothing is sent.
+                osdTab.Controls.Find("txtBoxHexOSD", true)[0].Text = "0A, 0B,";
+                Find<Button>(osdTab, b => "6".Equals(b.Tag)).PerformClick();
+                Assert.Equal(count + 1, File.ReadAllLines(osdFile).Length);
             });
         }
 
@@ -250,6 +255,8 @@ namespace ZenraTo.Tests
                 ShowTab(preset);
                 preset.PerformClick();
                 Assert.Equal(DeviceDSP.GetExposureValue(frmMain.DisplayMode, 0.01), ReadCameraDSP().GetFieldValue(exposure.FieldInfo));
+                // Below BLACK that is the exposure time register, not the AEE minimum at 006H.
+                Assert.Equal(eField.DSP_004_0_10, exposure.Field);
 
                 TriggerButton hue = Find<TriggerButton>(frm, b => b.TriggerType == eTriggerType.RGBCorrectionMatrixHelper);
                 ShowTab(hue);

@@ -796,33 +796,33 @@ namespace CommLib
             {
                 if (bSave == true)
                 {
-                    ZenraTo.CBlemishPoint[] book = new ZenraTo.CBlemishPoint[ZenraTo.CGlobalPara.BLEMISH_POINT_NUM];
+                    ZenraTo.CBlemishPoint[] blemishPoints = new ZenraTo.CBlemishPoint[ZenraTo.CGlobalPara.BLEMISH_POINT_NUM];
                     int pos1 = 0, pos2 = 0;
 
                     // 位置情報から作成
-                    for (; pos1 < book.GetLength(0); pos1++)
+                    for (; pos1 < blemishPoints.GetLength(0); pos1++)
                     {
                         // Each point takes 4 bytes, little-endian X followed by little-endian Y.
                         // For example, {0x10, 0x01, 0x20, 0x00} gives (272, 32).
                         int x = (int)(dataBuffer[pos2 + 1] << 8) + (int)dataBuffer[pos2];
                         int y = (int)(dataBuffer[pos2 + 3] << 8) + (int)dataBuffer[pos2 + 2];
-                        book[pos1] = new ZenraTo.CBlemishPoint(x, y);
+                        blemishPoints[pos1] = new ZenraTo.CBlemishPoint(x, y);
                         pos2 += 4;
                     }
 
                     // The points are sorted with CBlemishPoint's comparison before being written
                     // back, so the stored table is in that order.
-                    Array.Sort<ZenraTo.CBlemishPoint>(book);
+                    Array.Sort<ZenraTo.CBlemishPoint>(blemishPoints);
 
                     // 座標情報作成
                     pos1 = 0;
                     pos2 = 0;
-                    for (; pos1 < book.GetLength(0); pos1++)
+                    for (; pos1 < blemishPoints.GetLength(0); pos1++)
                     {
-                        dataBuffer[pos2] = (byte)(book[pos1].X & 0xFF);
-                        dataBuffer[pos2 + 1] = (byte)(book[pos1].X >> 8);
-                        dataBuffer[pos2 + 2] = (byte)(book[pos1].Y & 0xFF);
-                        dataBuffer[pos2 + 3] = (byte)(book[pos1].Y >> 8);
+                        dataBuffer[pos2] = (byte)(blemishPoints[pos1].X & 0xFF);
+                        dataBuffer[pos2 + 1] = (byte)(blemishPoints[pos1].X >> 8);
+                        dataBuffer[pos2 + 2] = (byte)(blemishPoints[pos1].Y & 0xFF);
+                        dataBuffer[pos2 + 3] = (byte)(blemishPoints[pos1].Y >> 8);
                         pos2 += 4;
                     }
 

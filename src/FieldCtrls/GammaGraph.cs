@@ -214,7 +214,7 @@ namespace ZenraTo.FieldCtrls
 
                 int pattern, o;
                 int dot;
-                int toriaezu;
+                int dotSize;
                 // Curves are drawn only when user points are set and the control is enabled;
                 // otherwise only axes and labels appear.
                 if (m_UserPoint != null && Enabled)
@@ -244,12 +244,12 @@ namespace ZenraTo.FieldCtrls
                             dot = (o * 128) - 64;
                             if (dot < 0) dot = 0;
                             else if (1023 < dot) dot = 1023;
-                            toriaezu = 6;
+                            dotSize = 6;
                             int x;
                             int y;
                             x = rectGraph.Left + (rectGraph.Width * dot / 1023);
                             y = rectGraph.Bottom - (rectGraph.Height * m_UserPoint[o] / 0xFF);
-                            grfx.FillEllipse(brushPoint, x - (toriaezu / 2), y - (toriaezu / 2), toriaezu, toriaezu);
+                            grfx.FillEllipse(brushPoint, x - (dotSize / 2), y - (dotSize / 2), dotSize, dotSize);
                         }
                     }
                     else

@@ -97,7 +97,7 @@ namespace ZenraTo.FieldCtrls
             using (Brush frontBrush = new SolidBrush(m_FrontColor))
             using (Brush backBrush = new SolidBrush(m_BackColor))
             using (StringFormat stringFormat = new StringFormat())
-            using (Font calibri = new Font("Times new Roman", 14.25f, (System.Drawing.FontStyle.Bold)))
+            using (Font sampleFont = new Font("Times new Roman", 14.25f, (System.Drawing.FontStyle.Bold)))
             {
                 grfx.FillRectangle(backBrush, ClientRectangle.X, ClientRectangle.Y, ClientRectangle.Width, ClientRectangle.Height);
                 // Width and height minus one keep the right and bottom border edges inside the
@@ -108,7 +108,7 @@ namespace ZenraTo.FieldCtrls
                 stringFormat.LineAlignment = StringAlignment.Center;
                 // With both alignments centred, the given point is the middle of the text rather
                 // than its top-left corner.
-                grfx.DrawString("abc", calibri, frontBrush, ClientRectangle.Width / 2, ClientRectangle.Height / 2, stringFormat);
+                grfx.DrawString("abc", sampleFont, frontBrush, ClientRectangle.Width / 2, ClientRectangle.Height / 2, stringFormat);
             }
         }
 

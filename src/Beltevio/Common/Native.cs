@@ -102,14 +102,14 @@ namespace Beltevio.Common
 //文字列を配置するための領域を確保
 System.Text.StringBuilder buf = new StringBuilder(1024);
 //文字列を取得するためのオプション
-int dwSystemLang = 0x1000;
+int dwFlags = 0x1000;
 // FORMAT_MESSAGE_FROM_HMODULE; it is added to the system flag only for the second lookup, so both
 // sources are searched.
 int dwFromHmodule = 0x800;
 //モジュールハンドル
 int hModule = 0;
 //メッセージを取得
-int numOut = FormatMessage(dwSystemLang,
+int numOut = FormatMessage(dwFlags,
                             0,
                             (int)dwErrorCode,
                             0,
@@ -125,13 +125,13 @@ if (numOut == 0 && !dllFileName.Equals(""))
     // resources.
     hModule = LoadLibraryEx(dllFileName, 0, 0x00000001);
     //文字列を取得するためのオプション
-    dwSystemLang += dwFromHmodule;
+    dwFlags += dwFromHmodule;
     // If the DLL cannot be loaded the buffer stays empty and only the code in hex is returned.
     if (hModule != 0)
     {
         //メッセージを取得
         numOut = FormatMessage(
-                            dwSystemLang,
+                            dwFlags,
                             hModule,
                             (int)dwErrorCode,
                             0,

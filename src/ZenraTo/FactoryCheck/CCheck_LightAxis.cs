@@ -201,13 +201,13 @@ namespace ZenraTo.FactoryCheck
                 m_LogFile.SetInt(m_NameLog, "TiltPosV", f.PosV);
 
                 double b = System.Math.Atan2((Int32)a, (Int32)m_DeltaY);
-                // Despite its name, b_rad holds degrees, and MaximumAngle is compared in degrees.
-                double b_rad = b * 180.0 / System.Math.PI;
-                m_LogFile.SetDouble(m_NameLog, "RotationAngle", b_rad);
+                // MaximumAngle is compared in degrees.
+                double b_deg = b * 180.0 / System.Math.PI;
+                m_LogFile.SetDouble(m_NameLog, "RotationAngle", b_deg);
 
                 szCheckComment = szCheckComment + Environment.NewLine;
-                szCheckComment = szCheckComment + "   " + CheckResource.LightAxisRotationAngle + ":" + b_rad.ToString("N2");
-                if (m_MaximumAngle < b_rad)
+                szCheckComment = szCheckComment + "   " + CheckResource.LightAxisRotationAngle + ":" + b_deg.ToString("N2");
+                if (m_MaximumAngle < b_deg)
                 {
                     nRetValue = CHECK_ERROR_REVAL;
                     return nRetValue;

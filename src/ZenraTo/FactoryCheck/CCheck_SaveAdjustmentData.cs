@@ -32,11 +32,11 @@ namespace ZenraTo.FactoryCheck
 
 		protected override uint mRun()
 		{
-			uint num = 0u;
+			uint result = 0u;
 			DeviceUCOM deviceUCOM = new DeviceUCOM(65, 3584, this.m_SerialNumber);
 			Cursor.Current = Cursors.WaitCursor;
-			num = deviceUCOM.ReadAll(this.m_StCommDSP);
-			if (num == 0u)
+			result = deviceUCOM.ReadAll(this.m_StCommDSP);
+			if (result == 0u)
 			{
 				// Written only after a successful read; the file is named after the device with an
 				// .i2c extension.
@@ -52,15 +52,15 @@ namespace ZenraTo.FactoryCheck
 						this.m_ProgressBar.Value++;
 					}
 				});
-				num = deviceUCOM.SaveFile(filePath);
-				if (num == 0u)
+				result = deviceUCOM.SaveFile(filePath);
+				if (result == 0u)
 				{
 					// Forces a full bar on success even when fewer increments arrived than Size.
 					this.m_ProgressBar.Value = this.m_ProgressBar.Maximum;
 				}
 			}
 			Cursor.Current = Cursors.Default;
-			return num;
+			return result;
 		}
 	}
 }

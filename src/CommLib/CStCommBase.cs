@@ -362,7 +362,7 @@ namespace CommLib
 
             // The current field values serve as defaults, giving 38400, COM1 and debug off when
             // the ini has no entry.
-            m_BaudRate = (UInt32)ini.GetInt("COMPort", "BPS", (int)m_BaudRate);
+            m_BaudRate = ini.GetInt("COMPort", "BPS", (int)m_BaudRate);
             m_PortName = ini.GetString("COMPort", "Port", m_PortName);
             // Only a stored value of exactly 1 turns debug mode on.
             m_DebugMode = (ini.GetInt("COMPort", "DebugMode", (m_DebugMode == true ? 1 : 0)) == 1);

@@ -330,9 +330,7 @@ namespace CommLib
             dataBuffer = new Byte[1];
             ucomBuffer = dataBuffer;
             result = mReadI2CNoneMsg((Byte)DeviceAddress.FpgaFrg, UCOM_ADD_DISPLAY_MODE, UCOM_ADD_DISPLAY_MODE, ucomBuffer);
-            // In Byte arithmetic, 1 + (b - 1) wraps back to b, so the enum value equals the raw
-            // register byte, including 0.
-            displayMode = (ZenraTo.FieldCtrls.eDisplayMode)((Byte)(1 + (Byte)(ucomBuffer[0] - 1)));
+            displayMode = (ZenraTo.FieldCtrls.eDisplayMode)ucomBuffer[0];
             return result;
         }
 
@@ -804,8 +802,8 @@ namespace CommLib
                     {
                         // Each point takes 4 bytes, little-endian X followed by little-endian Y.
                         // For example, {0x10, 0x01, 0x20, 0x00} gives (272, 32).
-                        int x = (int)(dataBuffer[pos2 + 1] << 8) + (int)dataBuffer[pos2];
-                        int y = (int)(dataBuffer[pos2 + 3] << 8) + (int)dataBuffer[pos2 + 2];
+                        int x = (dataBuffer[pos2 + 1] << 8) + dataBuffer[pos2];
+                        int y = (dataBuffer[pos2 + 3] << 8) + dataBuffer[pos2 + 2];
                         blemishPoints[pos1] = new ZenraTo.CBlemishPoint(x, y);
                         pos2 += 4;
                     }
@@ -850,8 +848,8 @@ namespace CommLib
                 int index=0;
                 for (int pos2 = 0; pos2 < pPoint.GetLength(0); pos2++)
                 {
-                    pPoint[pos2].X = (Int32)(dataBuffer[index+1] << 8) + (Int32)dataBuffer[index+0];
-                    pPoint[pos2].Y = (Int32)(dataBuffer[index+3] << 8) + (Int32)dataBuffer[index+2];
+                    pPoint[pos2].X = (dataBuffer[index+1] << 8) + dataBuffer[index+0];
+                    pPoint[pos2].Y = (dataBuffer[index+3] << 8) + dataBuffer[index+2];
                     index+=4;
                 }
             }

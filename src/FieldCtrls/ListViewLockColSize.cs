@@ -201,7 +201,7 @@ namespace ZenraTo.FieldCtrls
             {
                 bool bDefProc = true;
 
-                switch ((Int32)m.Msg)
+                switch (m.Msg)
                 {
                     // マウスカーソルが、SetCusorで変えられようとしている場合
                     case 0x0020:  //WM_SETCURSOR

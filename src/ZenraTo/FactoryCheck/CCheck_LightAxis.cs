@@ -196,11 +196,11 @@ namespace ZenraTo.FactoryCheck
                 // Only the horizontal shift is used; the tilt is atan of that shift over DeltaY,
                 // e.g. a shift of 15 over 900 gives about 0.95 degrees. The direction of the tilt
                 // is dropped.
-                System.Int32 a = (Int32)System.Math.Abs(f.PosH - CenterPosH);
+                System.Int32 a = System.Math.Abs(f.PosH - CenterPosH);
                 m_LogFile.SetInt(m_NameLog, "TiltPosH", f.PosH);
                 m_LogFile.SetInt(m_NameLog, "TiltPosV", f.PosV);
 
-                double b = System.Math.Atan2((Int32)a, (Int32)m_DeltaY);
+                double b = System.Math.Atan2(a, (Int32)m_DeltaY);
                 // MaximumAngle is compared in degrees.
                 double b_deg = b * 180.0 / System.Math.PI;
                 m_LogFile.SetDouble(m_NameLog, "RotationAngle", b_deg);

@@ -340,14 +340,12 @@ namespace CommLib
         //==============================================================================
         UInt32 mSetTimeOut()
         {
-            UInt32 dwErrorCode = StComm_SetTimeout(m_hComm, m_ReadIntervalTimeout, m_ReadTotalTimeoutConstant, m_ReadTotalTimeoutMultiplier, m_WriteTotalTimeoutConstant, m_WriteTotalTimeoutMultiplier);
-            return dwErrorCode;
+            return StComm_SetTimeout(m_hComm, m_ReadIntervalTimeout, m_ReadTotalTimeoutConstant, m_ReadTotalTimeoutMultiplier, m_WriteTotalTimeoutConstant, m_WriteTotalTimeoutMultiplier);
         }
         //==============================================================================
         UInt32 mGetTimeOut()
         {
-            UInt32 dwErrorCode = StComm_GetTimeout(m_hComm, out m_ReadIntervalTimeout, out m_ReadTotalTimeoutConstant, out m_ReadTotalTimeoutMultiplier, out m_WriteTotalTimeoutConstant, out m_WriteTotalTimeoutMultiplier);
-            return dwErrorCode;
+            return StComm_GetTimeout(m_hComm, out m_ReadIntervalTimeout, out m_ReadTotalTimeoutConstant, out m_ReadTotalTimeoutMultiplier, out m_WriteTotalTimeoutConstant, out m_WriteTotalTimeoutMultiplier);
         }
         #endregion
         #region Event

@@ -142,10 +142,9 @@ namespace ZenraTo.FieldCtrls
         private Rectangle mGetGraphRect()
         {
 
-            Rectangle rectALL = new Rectangle(35, 40,
+            return new Rectangle(35, 40,
                         this.ClientRectangle.Width - 70,
                         this.ClientRectangle.Height - 80);
-            return (rectALL);
         }
 
         protected override void DrawBitmap(Graphics grfx)

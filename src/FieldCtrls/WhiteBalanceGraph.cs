@@ -267,9 +267,7 @@ namespace ZenraTo.FieldCtrls
     {
       // Leaves 35 pixels left and right and 40 pixels top and bottom for tick labels and axis
       // titles.
-      Rectangle rect = new Rectangle(35, 40, ClientRectangle.Width - 70, ClientRectangle.Height - 80);
-
-      return rect;
+      return new Rectangle(35, 40, ClientRectangle.Width - 70, ClientRectangle.Height - 80);
     }
     /// <summary>
     /// ビットマップ描画
@@ -377,14 +375,9 @@ namespace ZenraTo.FieldCtrls
                                   Rectangle rectGraph = mGetGraphRect();
                                   stringFormat.Alignment = StringAlignment.Center;
                                   stringFormat.LineAlignment = StringAlignment.Center;
-                                  // These are the same Pen objects, not copies, so the dash style
-                                  // set here also applies to the sky-blue and pink grid lines
-                                  // drawn below.
-                                  Pen penWhiteBlue = penSkyBlue;
-                                  Pen penWhitePink = penPink;
-                                  DashStyle style = DashStyle.Dash;
-                                  penWhitePink.DashStyle = style;
-                                  penWhiteBlue.DashStyle = style;
+                                  // The sky-blue and pink lines drawn below are dashed.
+                                  penPink.DashStyle = DashStyle.Dash;
+                                  penSkyBlue.DashStyle = DashStyle.Dash;
                                   // The band and reference line are drawn only when X rises and Y
                                   // falls from reference 0 to 2, and only while the control is
                                   // enabled.

@@ -26,8 +26,7 @@ namespace Beltevio.Common {
             get {
                 // Directory.GetParent throws on an empty path and returns null for a root path, so
                 // m_FileName must be a full file path.
-                string theFileFolder = Directory.GetParent(m_FileName).FullName;
-                return theFileFolder;
+                return Directory.GetParent(m_FileName).FullName;
             }
         }
         /// <summary>

@@ -150,9 +150,7 @@ namespace ZenraTo.FactoryCheck
       System.Diagnostics.Debug.Assert(aData.GetLength(0) > mAddress_NumberOfExtensions);
 
       // Take returns fewer than 8 bytes for shorter data, which then fails the comparison.
-      bool bResult = aHeaderAtData.SequenceEqual(aHeader);
-
-      return bResult;
+      return aHeaderAtData.SequenceEqual(aHeader);
     }
 
     /// <summary>

@@ -97,7 +97,7 @@ namespace CommLib
                 {
                     dwErrorCode = StComm_SetBaudRate(m_hComm, value);
                 }
-                if (dwErrorCode != 0)
+                if (dwErrorCode != STCOMM_ERR_SUCCESS)
                 { // Fail to Set BaudRate
                     string ErorString = Native.GetErrorMsg(dwErrorCode, "StCommMsg.dll");
                     MessageBox.Show(ErorString, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -114,7 +114,7 @@ namespace CommLib
                 }
             }
         }
-        protected UInt32 m_BaudRate = 38400;
+        protected UInt32 m_BaudRate = STCOMM_BAUD_RATE_38400;
 
         //==============================================================================
         public string PortName
@@ -147,7 +147,7 @@ namespace CommLib
             try
             {
                 dwErrorCode = StComm_OpenName(m_PortName, out m_hComm);
-                if (dwErrorCode == 0)
+                if (dwErrorCode == STCOMM_ERR_SUCCESS)
                 {
                     if (m_DebugMode)
                     {
@@ -157,20 +157,20 @@ namespace CommLib
                     {
                         dwErrorCode = StComm_SetDebugMode(m_hComm, 0);
                     }
-                    if (dwErrorCode == 0)
+                    if (dwErrorCode == STCOMM_ERR_SUCCESS)
                     {
                         // Reads the driver's current timeouts into the fields so the timeout
                         // properties start from the port's real values rather than zero.
                         dwErrorCode = mGetTimeOut();
                     }
                 }
-                if (dwErrorCode != 0)
+                if (dwErrorCode != STCOMM_ERR_SUCCESS)
                 { // Error 
                     // Any failure after the port opened leaves no half-set-up handle behind.
                     Close();
                 }
 
-                if (dwErrorCode != 0)
+                if (dwErrorCode != STCOMM_ERR_SUCCESS)
                 { // Fail to Open Prot
                     string ErorString = Native.GetErrorMsg(dwErrorCode, "StCommMsg.dll");
                     MessageBox.Show(ErorString, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -223,7 +223,7 @@ namespace CommLib
 
             dwErrorCode = mReadI2CNoneMsg(SlvAdd, StartAdd, EndAdd, pValue, Offset);
 
-            if (dwErrorCode != 0)
+            if (dwErrorCode != STCOMM_ERR_SUCCESS)
             { // Fail to Read I2C
                 string ErorString = Native.GetErrorMsg(dwErrorCode, "StCommMsg.dll");
                 MessageBox.Show(ErorString, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -241,7 +241,7 @@ namespace CommLib
                 dwErrorCode = StComm_WriteI2cWord(m_hComm, SlvAdd, StartAdd, EndAdd, pb);
             }
 
-            if (dwErrorCode != 0)
+            if (dwErrorCode != STCOMM_ERR_SUCCESS)
             { // Fail to Write I2C
                 string ErorString = Native.GetErrorMsg(dwErrorCode, "StCommMsg.dll");
                 MessageBox.Show(ErorString, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -93,7 +93,7 @@ namespace CommLib
                             UCOM_ADD_SERIAL_0F,
                             valueBuffer);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 return result;
             }
@@ -385,7 +385,7 @@ namespace CommLib
 
             result = StartAdjust(this.m_hComm, (UInt16)pbyteOption.GetLength(0), pbyteOption);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -406,7 +406,7 @@ namespace CommLib
 
             result = StartAdjust(this.m_hComm, (UInt16)pbyteOption.GetLength(0), pbyteOption);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -790,7 +790,7 @@ namespace CommLib
                              UCOM_ADD_BLEMISH_PIXEL_000_H_L,
                              UCOM_ADD_BLEMISH_PIXEL_511_V_H,
                              dataBuffer);
-            if (result == 0)
+            if (result == STCOMM_ERR_SUCCESS)
             {
                 if (bSave == true)
                 {
@@ -805,7 +805,7 @@ namespace CommLib
                         int x = (dataBuffer[pos2 + 1] << 8) + dataBuffer[pos2];
                         int y = (dataBuffer[pos2 + 3] << 8) + dataBuffer[pos2 + 2];
                         blemishPoints[pos1] = new ZenraTo.CBlemishPoint(x, y);
-                        pos2 += 4;
+                        pos2 += ZenraTo.CGlobalPara.BLEMISH_POINT_SIZE;
                     }
 
                     // The points are sorted with CBlemishPoint's comparison before being written
@@ -821,7 +821,7 @@ namespace CommLib
                         dataBuffer[pos2 + 1] = (byte)(blemishPoints[pos1].X >> 8);
                         dataBuffer[pos2 + 2] = (byte)(blemishPoints[pos1].Y & 0xFF);
                         dataBuffer[pos2 + 3] = (byte)(blemishPoints[pos1].Y >> 8);
-                        pos2 += 4;
+                        pos2 += ZenraTo.CGlobalPara.BLEMISH_POINT_SIZE;
                     }
 
                     // ファイル保存
@@ -830,7 +830,7 @@ namespace CommLib
                                  UCOM_ADD_BLEMISH_PIXEL_511_V_H,
                                  dataBuffer);
                     //　内部保存
-                    if (result == 0)
+                    if (result == STCOMM_ERR_SUCCESS)
                     {
                         result = WriteI2C((Byte)DeviceAddress.FpgaFrg,
                                          UCOM_ADD_BLEMISH_PIXEL_000_H_L,
@@ -843,14 +843,14 @@ namespace CommLib
 
             // pPoint is filled from dataBuffer. When bSave is true this is the sorted table;
             // otherwise it is the raw read. On failure it stays all (0, 0).
-            if (result == 0)
+            if (result == STCOMM_ERR_SUCCESS)
             {
                 int index=0;
                 for (int pos2 = 0; pos2 < pPoint.GetLength(0); pos2++)
                 {
                     pPoint[pos2].X = (dataBuffer[index+1] << 8) + dataBuffer[index+0];
                     pPoint[pos2].Y = (dataBuffer[index+3] << 8) + dataBuffer[index+2];
-                    index+=4;
+                    index+=ZenraTo.CGlobalPara.BLEMISH_POINT_SIZE;
                 }
             }
 
@@ -1000,7 +1000,7 @@ namespace CommLib
 
             result = WriteOSD(m_hComm, byteDataSize, pValue);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1021,7 +1021,7 @@ namespace CommLib
 
             result = ReadFPGAW(m_hComm, fpgaAddress, out fpgaValue);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1042,7 +1042,7 @@ namespace CommLib
 
             result = WriteFPGAW(m_hComm, fpgaAddress, fpgaValue);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1062,7 +1062,7 @@ namespace CommLib
 
             result = GetAdjustStatus(m_hComm, out byteStatus);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1100,7 +1100,7 @@ namespace CommLib
             // truncated length. A null array throws.
             result = StartAdjust(m_hComm, (UInt16)pbyteOption.GetLength(0), pbyteOption);
 
-            if (result != 0)
+            if (result != STCOMM_ERR_SUCCESS)
             {
                 string strMessage = Beltevio.Common.Native.GetErrorMsg(result, "StCommMsg.dll");
                 MessageBox.Show(strMessage, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);

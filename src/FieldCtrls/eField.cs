@@ -6,8 +6,6 @@ namespace ZenraTo.FieldCtrls
     /// is the index of the field in CFieldInfoList, so members are grouped by the tab page that
     /// shows them and the runs the controls step through stay consecutive: the nine ALC weights,
     /// the twelve gamma fields, the R, G, B of each user colour and the blemish pixel H, V pairs.
-    /// TabContent_DSP_Other binds 56 and 57, the Resolution/FrameRate field and its DevelopUser
-    /// variant.
     /// </summary>
     public enum eField
     {

@@ -158,13 +158,13 @@ namespace ZenraTo
             for (int i = 0; i < this.Size; i++)
             {
                 // 焼き込みデータはBlemishPixelまで
-                if (i < 0x0600)
+                if (i < START_BYTE_BLEMISH_PIXEL)
                 {
                     string keyName = i.ToString("X4");
                     string data = m_Data[i].ToString();
                     // Adjustment bytes are per-unit values, so the file holds a fixed filler
                     // instead.
-                    if (0x0200 <= i && i < 0x04E0)
+                    if (START_BYTE_ADJUST_DATA <= i && i < START_BYTE_FPGA_DIRECT)
                     {
                         data = "255";
                     }
@@ -243,10 +243,10 @@ namespace ZenraTo
             // bytes the factory-check file stores with real values.
             for (ushort i = 0; i < size; i++)
             {
-                if (i >= 0x0600)
+                if (i >= START_BYTE_BLEMISH_PIXEL)
                     continue; // Compare range is up to 0x5FF .
                 // 調整データは、チェック対象外
-                if (0x0200 <= i && i < 0x04E0)
+                if (START_BYTE_ADJUST_DATA <= i && i < START_BYTE_FPGA_DIRECT)
                 {
                     continue;
                 }
@@ -278,9 +278,9 @@ namespace ZenraTo
             partName = "DATA";
             for (int i = 0; i < this.Size; i++)
             {
-                if (i < 0x0600)
+                if (i < START_BYTE_BLEMISH_PIXEL)
                 {
-                    if (0x0200 <= i && i < 0x04E0)
+                    if (START_BYTE_ADJUST_DATA <= i && i < START_BYTE_FPGA_DIRECT)
                     {
                         continue; // 検査結果ファイルにはない
                     }
@@ -292,9 +292,9 @@ namespace ZenraTo
 
         public void GetBlemishPixelPosition(out CBlemishPoint[] pPoints)
         {
-            // Sized by the adjustment data start (0x0200), so there are 512 points, each stored as
-            // two consecutive field-list entries beginning at index 0x110.
-            pPoints = new CBlemishPoint[START_BYTE_ADJUST_DATA];
+            // 512 points, each stored as two consecutive field-list entries beginning at index
+            // 0x110.
+            pPoints = new CBlemishPoint[CGlobalPara.BLEMISH_POINT_NUM];
             for (int i = 0; i < pPoints.GetLength(0); i++)
             {
                 int x = GetFieldValue(CFieldInfoList.GetFieldInfoByIndex(0x110 + (i * 2)));

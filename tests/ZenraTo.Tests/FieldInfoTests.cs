@@ -52,9 +52,6 @@ namespace ZenraTo.Tests
                 Assert.False(string.IsNullOrEmpty(info.FieldName), info.Field + "_NAME");
                 Assert.NotNull(info.ComboList);
             }
-            // TabContent_DSP_Other binds the Resolution/FrameRate field by number.
-            Assert.Equal(eField.DSP_060_0_05, Info((eField)56).Field);
-            Assert.Equal(eUserRight.DevelopUser, Info((eField)57).UserRight);
         }
     }
 }

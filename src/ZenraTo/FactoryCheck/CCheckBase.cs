@@ -172,11 +172,11 @@ namespace ZenraTo.FactoryCheck
 
 		protected virtual UInt32 mReadIniFile(CIniFile file)
 		{
-			return 0;
+			return CHECK_ERROR_NONE;
 		}
 		protected virtual UInt32 mWriteIniFile(CIniFile file)
 		{
-			return 0;
+			return CHECK_ERROR_NONE;
 		}
 
 		protected virtual Boolean mIsNeedToCheck()
@@ -217,7 +217,7 @@ namespace ZenraTo.FactoryCheck
         /// </summary>
         public UInt32 Run()
         {
-            UInt32 err = 0;
+            UInt32 err = CHECK_ERROR_NONE;
 
 			if (mIsNeedToCheck())
 			{
@@ -230,7 +230,7 @@ namespace ZenraTo.FactoryCheck
 					err = mReadIniFile(m_SettingOptionFile);
 				}
 
-				if (err == 0)																	//異常があった場合は、フォームごと終了されて整合性が無いため、Runの途中だが処理終了
+				if (err == CHECK_ERROR_NONE)																	//異常があった場合は、フォームごと終了されて整合性が無いため、Runの途中だが処理終了
 				{
 					// The log is written even when mRun fails, so partial results are kept.
 					err = mRun();
@@ -240,7 +240,7 @@ namespace ZenraTo.FactoryCheck
 						this.mWriteIniFile(m_LogFile);
 					}
 
-					if (err == 0 && m_SettingOptionFile != null)
+					if (err == CHECK_ERROR_NONE && m_SettingOptionFile != null)
 					{
 						err = this.mWriteIniFile(m_SettingOptionFile);
 					}
@@ -251,7 +251,7 @@ namespace ZenraTo.FactoryCheck
 				// Time covers the settings read and write as well as mRun.
 				if (mIsNeedToWriteLog() && m_LogFile != null)
 				{
-					m_LogFile.SetString(m_NameLog, "Result", err == 0 ? "OK" : "NG");
+					m_LogFile.SetString(m_NameLog, "Result", err == CHECK_ERROR_NONE ? "OK" : "NG");
 					m_LogFile.SetInt(m_NameLog, "Time", (int)sw.ElapsedMilliseconds);
 				}
 			}

@@ -189,7 +189,7 @@ namespace ZenraTo.FactoryCheck
                                     // failure leaves the camera in the test mode and ALC 0 set at
                                     // the start.
                                     retVal = m_StCommDSP.SetDisplayMode(FieldCtrls.eDisplayMode._2160P_60);
-                                    if (retVal == 0) retVal = m_StCommDSP.SetALCMode((byte)193);
+                                    if (retVal == 0) retVal = m_StCommDSP.SetALCMode(mFactory_ALCMode);
                                 }
                             }
                         }

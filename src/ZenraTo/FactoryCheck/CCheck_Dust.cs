@@ -30,7 +30,7 @@ namespace ZenraTo.FactoryCheck
         /// <returns></returns>
         protected override UInt32 mRun()
         {
-            UInt32 result = 0;
+            UInt32 result = CHECK_ERROR_NONE;
 
             do
             {
@@ -63,7 +63,7 @@ namespace ZenraTo.FactoryCheck
 
                 // As in the power check, ALC is restored to 193 only if every earlier step
                 // succeeded.
-                result = m_StCommDSP.SetALCMode(193);
+                result = m_StCommDSP.SetALCMode(mFactory_ALCMode);
             } while (false);
 
             string msg = ((result == CHECK_ERROR_NONE) ? CheckResource.CheckMsg_Mark_OK : CheckResource.CheckMsg_Mark_NG) + m_NameText;

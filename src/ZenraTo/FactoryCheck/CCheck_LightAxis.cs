@@ -228,7 +228,7 @@ namespace ZenraTo.FactoryCheck
                 }
 
                 // AGC ON
-                nRetValue = m_StCommDSP.SetALCMode(0xC1);
+                nRetValue = m_StCommDSP.SetALCMode(mFactory_ALCMode);
                 if (0 != nRetValue)
                 {
                     return nRetValue;

@@ -36,7 +36,7 @@ namespace ZenraTo.FactoryCheck
         /// <returns></returns>
         protected override UInt32 mRun()
         {
-            UInt32 result = 0;
+            UInt32 result = CHECK_ERROR_NONE;
             String msg = "";
             bool auto_電源制御 = m_PowerCtrl.Connected;
 
@@ -105,7 +105,7 @@ namespace ZenraTo.FactoryCheck
 
                 // ALC mode 193 is restored only on the success path. Any earlier break leaves ALC
                 // at 0 with the check's exposure and gain still applied.
-                result = m_StCommDSP.SetALCMode(193);
+                result = m_StCommDSP.SetALCMode(mFactory_ALCMode);
             } while (false);
 
             // The OK or NG mark comes from the final result. The current line is appended only if

@@ -24,7 +24,7 @@ namespace ZenraTo.FactoryCheck
         /// <returns></returns>
         protected override UInt32 mRun()
         {
-            UInt32 result = 0;
+            UInt32 result = CHECK_ERROR_NONE;
 
             if (m_CheckCameraInfo.FirmVersion != m_FirmVersion)
             {

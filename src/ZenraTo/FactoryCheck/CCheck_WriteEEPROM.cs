@@ -40,11 +40,11 @@ namespace ZenraTo.FactoryCheck
                 switch (i)
                 {
                     case 8:
-                        device = new DeviceUCOM(0x41, 1280 ,"EEPROM_UCOM");
+                        device = new DeviceUCOM((byte)eSlaveAddress.EEP_uCOM, 1280 ,"EEPROM_UCOM");
                         break;
 
                     default:
-                        device = new DeviceDSP((byte)(0x90 + i), 512, "EEPROM_DSP");
+                        device = new DeviceDSP((byte)((byte)eSlaveAddress.EEP_Preset0 + i), 512, "EEPROM_DSP");
                         break;
                 }
 

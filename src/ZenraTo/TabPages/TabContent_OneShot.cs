@@ -389,16 +389,16 @@ namespace ZenraTo.TabPages
                             {
                                 BaseDevice StDevice = null;
 
-                                // Each device receives an address byte. UCOM uses 65; preset i
-                                // uses 144 + i, so Preset3 uses 147.
+                                // Each device receives its slave address; preset i uses
+                                // EEP_Preset0 + i.
                                 if (i == (m_aCheckBox.Count() - 1))
                                 {
-                                    StDevice = new DeviceUCOM((byte)65,
+                                    StDevice = new DeviceUCOM((byte)CommLib.eSlaveAddress.EEP_uCOM,
                                         mOneShotUcomDeviceSize, "EEPROM_UCOM");
                                 }
                                 else
                                 {
-                                    StDevice = new DeviceDSP((byte)(144 + i),
+                                    StDevice = new DeviceDSP((byte)((byte)CommLib.eSlaveAddress.EEP_Preset0 + i),
                                         mOneShotDspDeviceSize, "EEPROM_DSP_PRESET" + i.ToString("0"));
                                 }
 

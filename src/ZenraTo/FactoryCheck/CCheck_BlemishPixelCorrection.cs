@@ -85,7 +85,7 @@ namespace ZenraTo.FactoryCheck
                             int count = mTimeOutCount;
                             bool finish;
 
-                            // The wait cursor is set back on line 124 on every path out of the
+                            // The wait cursor is set back after the poll loop on every path out of the
                             // poll loop, because each break only leaves the loop.
                             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                             do
@@ -149,7 +149,7 @@ namespace ZenraTo.FactoryCheck
                     System.Drawing.Point[] postCorrectedPoints = null;
                     // This runs in both modes. In Shukka mode it reads positions the camera
                     // already holds, without correcting first. GetBlemishPixelPosition is called
-                    // with false here and with true on line 102.
+                    // with false here and with true in the poll loop above.
                     if (retVal == 0) retVal = m_StCommDSP.GetBlemishPixelPosition(out postCorrectedPoints, false);
                     if (retVal == 0)
                     {

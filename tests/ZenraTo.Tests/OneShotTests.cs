@@ -179,6 +179,8 @@ namespace ZenraTo.Tests
                 Answer(() => Find<Button>(tab, "btnDelete").PerformClick(), null, DialogResult.Yes);
                 Assert.False(Directory.Exists(folder));
                 Assert.DoesNotContain(settingName, combo.Items.Cast<string>());
+                // Nothing locked: Write is usable exactly while a setting is left to write.
+                Assert.Equal(combo.Items.Count > 0, Find<Button>(tab, "btnWrite").Enabled);
             }
         }
     }

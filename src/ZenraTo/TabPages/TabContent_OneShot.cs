@@ -238,13 +238,13 @@ namespace ZenraTo.TabPages
             // run after it.
             comboBoxSetting.RefreshFileList(ref m_strSelectSettingName);
 
+            // Reassigning the stored mask reapplies the lock state to controls.
+            LockStatus = m_LockStatus;
+
             if (comboBoxSetting.Items.Count == 0)
             {
                 btnDelete.Enabled = btnWrite.Enabled = btnVerify.Enabled = false;
             }
-
-            // Reassigning the stored mask reapplies the lock state to controls.
-            LockStatus = m_LockStatus;
 
             mUpdateDisplayLog();
         }

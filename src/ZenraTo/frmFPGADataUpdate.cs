@@ -42,6 +42,9 @@ namespace ZenraTo
 		/// </summary>
 		private const int mSendPacketCount = mFpgaFileDataSize / mSendBufferSize;
 
+		/// <summary>Status queries while the CRC is checked, 500 ms apart</summary>
+		private const int mCrcCheckRetryCount = 60;
+
 		#endregion
 
 		#region メンバ
@@ -482,12 +485,12 @@ namespace ZenraTo
 			this.txtBoxMessage.Text = Properties.Resources.FPGACheckCRCInProgress;
 			this.txtBoxMessage.Refresh();
 			byte cmdStatus;
-			// Retries every 500 ms until GetCmdStatus itself succeeds, so a failed call is
-			// repeated rather than reported. DoEvents keeps the form painting meanwhile.
-			for (;;)
+			// Retries every 500 ms while GetCmdStatus fails, up to mCrcCheckRetryCount calls; the
+			// last failure is reported below. DoEvents keeps the form painting meanwhile.
+			for (int retry = 1; ; retry++)
 			{
 				ret = m_StCommDSP.GetCmdStatus(out cmdStatus);
-				if (ret == (uint)eCommError.NoError)
+				if (ret == (uint)eCommError.NoError || retry >= mCrcCheckRetryCount)
 				{
 					break;
 				}

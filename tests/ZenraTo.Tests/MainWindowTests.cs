@@ -482,7 +482,7 @@ namespace ZenraTo.Tests
         }
 
         [Fact]
-        public void FPGAUpdate_Sends4MiBFile_AndEndsInSuccess()
+        public void FPGAUpdate_Sends4MiBFile_AndEndsInSuccess_OrInFailureWhenTheCameraStopsAnswering()
         {
             byte[] data = new byte[4 * 1024 * 1024];
             new Random(5).NextBytes(data);
@@ -494,6 +494,23 @@ namespace ZenraTo.Tests
                 List<string> texts = RunFPGAUpdate(frm, form => StartFPGAUpdate(form, fileName));
                 Assert.Equal(new[] { Resources.FPGAUpdateSucceededMessage }, texts);
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine(CameraFolder, "fpga.bin")));
+
+                // Once the data is on its way, the camera's command link moves to 19200 and stops
+                // answering: the CRC check gives up and the update is reported failed.
+                texts = RunFPGAUpdate(frm, form =>
+                {
+                    Control message = form.Controls.Find("txtBoxMessage", true)[0];
+                    message.TextChanged += (s, e) =>
+                    {
+                        if (message.Text == Resources.FPGAUpdateInProgress)
+                        {
+                            File.AppendAllText(Path.Combine(CameraFolder, "camera.txt"), "21 000F: 01\n");
+                        }
+                    };
+                    StartFPGAUpdate(form, fileName);
+                });
+                WriteCamera((byte)eSlaveAddress.uCOM, 0x00F, 2);
+                Assert.Equal(new[] { Resources.FPGAUpdateFailedMessage }, texts);
             });
             File.Delete(fileName);
         }
